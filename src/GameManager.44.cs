@@ -2,38 +2,6 @@ using UnityEngine;
 using System.Numerics;
 public partial class GameManager : MonoBehaviour
 {
-	
-	public GameObject storePopUp;
-	public GameObject marsstorePopUp;
-	BigInteger mynumber;
-	
-	
-	int gamescore;
-	
-	int marsgamescore;
-	public UILabel gameScoreLabel;
-	
-	public UILabel farmTotalHours;
-	
-	public UILabel marsgameScoreLabel;
-	
-	
-	public UILabel marsterritoryLabel;
-	
-	
-	
-	public UILabel[] OperationsLevel;
-	public UILabel[] OperationsPrice;
-	public UILabel[] OperationsBenifit;
-	
-	public UISprite[] OperationsTransperntBox;
-	
-	
-	public UILabel[] marsterritoriesLevel;
-	public UILabel[] marsterritoriesPrice;
-	public UILabel[] marsterritoriesBenifit;
-	
-	public UISprite[] marsterritoriesTransperntBox;
 
 			public void marsMogadishuSomaliaClick()
 			{

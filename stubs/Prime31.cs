@@ -1,0 +1,139 @@
+// Stand-in for the Prime31 plug-ins (store, AdMob, Chartboost, Etcetera notifications, Flurry).
+// Nothing reaches a network: the store answers unpaid, ad requests fail for want of a network and
+// say so through their events, notifications are only given an id.
+using System;
+using System.Collections.Generic;
+
+namespace Prime31
+{
+	public class IAPProduct
+	{
+		public string productId;
+	}
+
+	/// <summary>The store. It answers unpaid: every purchase reports failure and a restore finds
+	/// nothing, unless a test itself has called approveForTest for that product.</summary>
+	public static class IAP
+	{
+		static readonly HashSet<string> approved = new HashSet<string>();
+
+		/// <summary>For a test's own use only: the store will report this product as bought.</summary>
+		public static void approveForTest(string productId) { approved.Add(productId); }
+
+		public static void init(string androidPublicKey) { }
+
+		public static void requestProductData(string[] iosProductIdentifiers, string[] androidSkus, Action<List<IAPProduct>> completionHandler)
+		{
+			completionHandler(new List<IAPProduct>());
+		}
+
+		public static void purchaseConsumableProduct(string productId, Action<bool, string> completionHandler) { Purchase(productId, completionHandler); }
+
+		public static void purchaseNonconsumableProduct(string productId, Action<bool, string> completionHandler) { Purchase(productId, completionHandler); }
+
+		static void Purchase(string productId, Action<bool, string> completionHandler)
+		{
+			bool paid = approved.Remove(productId);
+			completionHandler(paid, paid ? null : "no payment: the store stand-in answers unpaid");
+		}
+
+		public static void restoreCompletedTransactions(Action<string> completionHandler)
+		{
+			foreach (string productId in approved)
+				completionHandler(productId);
+			approved.Clear();
+		}
+	}
+
+	public enum AdMobBanner { SmartBanner }
+
+	public enum AdMobLocation { BottomCenter }
+
+	public static class AdMob
+	{
+		public static event Action receivedAdEvent;
+		public static event Action<string> failedToReceiveAdEvent;
+		public static event Action interstitialReceivedAdEvent;
+		public static event Action<string> interstitialFailedToReceiveAdEvent;
+		public static event Action rewardBasedAdReceivedEvent;
+		public static event Action<string> rewardBasedAdFailedEvent;
+		public static event Action<string, float> rewardBasedAdRewardedUserEvent;
+
+		public static void requestInterstitial(string androidAdUnitId, string iosAdUnitId)
+		{
+			interstitialFailedToReceiveAdEvent?.Invoke("no network");
+		}
+
+		public static void createBanner(string androidAdUnitId, string iosAdUnitId, AdMobBanner type, AdMobLocation placement)
+		{
+			failedToReceiveAdEvent?.Invoke("no network");
+		}
+
+		public static bool isInterstitialReady() => false;
+		public static void displayInterstitial() { }
+		public static void destroyBanner() { }
+	}
+
+	public static class Chartboost
+	{
+		public static event Action<string> didCacheInterstitialEvent;
+		public static event Action<string, string> didFailToCacheInterstitialEvent;
+		public static event Action<string, string> didFinishInterstitialEvent;
+		public static event Action<string> didCacheMoreAppsEvent;
+		public static event Action<string, string> didFailToCacheMoreAppsEvent;
+		public static event Action<string, string> didFinishMoreAppsEvent;
+		public static event Action<string> didCacheRewardedVideoEvent;
+		public static event Action<string, string> didFailToLoadRewardedVideoEvent;
+		public static event Action<string, string> didFinishRewardedVideoEvent;
+		public static event Action<int> didCompleteRewardedVideoEvent;
+
+		public static void init(string androidAppId, string androidAppSignature, string iosAppId, string iosAppSignature, bool shouldRequestInterstitialsInFirstSession) { }
+
+		public static void cacheMoreApps(string location)
+		{
+			didFailToCacheMoreAppsEvent?.Invoke(location, "no network");
+		}
+
+		public static bool hasCachedMoreApps(string location) => false;
+		public static void showMoreApps(string location) { }
+	}
+
+	public class AndroidNotificationConfiguration
+	{
+		public long secondsFromNow;
+		public string title, subtitle, tickerText, extraData, groupKey;
+
+		public AndroidNotificationConfiguration(long secondsFromNow, string title, string subtitle, string tickerText)
+		{
+			this.secondsFromNow = secondsFromNow;
+			this.title = title;
+			this.subtitle = subtitle;
+			this.tickerText = tickerText;
+		}
+	}
+
+	public static class EtceteraAndroid
+	{
+		/// <summary>What has been scheduled; nothing is ever shown.</summary>
+		public static readonly List<AndroidNotificationConfiguration> scheduled = new List<AndroidNotificationConfiguration>();
+
+		public static int scheduleNotification(AndroidNotificationConfiguration config)
+		{
+			scheduled.Add(config);
+			return scheduled.Count;
+		}
+
+		public static void openReviewPageInPlayStore(bool openInBrowser) { }
+		public static void inlineWebViewClose() { }
+	}
+
+	public static class FlurryAnalytics
+	{
+		public static void startSession(string apiKey, bool enableCrashReporting) { }
+	}
+
+	public static class Utils
+	{
+		public static void logObject(object obj) { UnityEngine.Debug.Log(obj); }
+	}
+}
