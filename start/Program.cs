@@ -14,7 +14,7 @@ while ((line = Console.ReadLine()) != null)
 {
 	foreach (string change in session.Run(line))
 		Console.WriteLine("  " + change);
-	if (line.Trim() == "quit")
+	if (session.ended)
 		return;
 }
 session.Run("quit");

@@ -89,12 +89,14 @@ namespace Host
 			foreach (GameObject label in new[] { game.labels[0], game.marslabels[0] })
 			{
 				label.AddComponent<destroythisobject>().perclick = label.AddComponent<UILabel>();
+				label.SetActive(true);
 				Engine.MakeAsset(label);
 			}
 			foreach (GameObject coin in new[] { game.coinFall, game.coinFallMars })
 			{
 				coin.AddComponent<WeedMoneyFallAnimation>();
 				coin.AddComponent<WeedMoneyRotateAnimation>();
+				coin.SetActive(true);
 				Engine.MakeAsset(coin);
 			}
 

@@ -36,15 +36,14 @@ namespace Host
 			{
 				case "tap":
 					Engine.Touch(Scene.weedPacketPoint);
-					Engine.Frame(frameSeconds);
+					Frames(1);
 					break;
 				case "key" when words.Length == 2 && Enum.TryParse(words[1], out KeyCode key):
 					Engine.Key(key);
-					Engine.Frame(frameSeconds);
+					Frames(1);
 					break;
 				case "wait" when words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds):
-					for (float t = 0; t < seconds - frameSeconds / 2; t += frameSeconds)
-						Engine.Frame(frameSeconds);
+					Frames((int)Math.Round(seconds / frameSeconds));
 					break;
 				case "pause":
 					Engine.SendToAll("OnApplicationPause", true);
@@ -56,18 +55,35 @@ namespace Host
 					break;
 				case "quit":
 					PlayerPrefs.Save();
+					ended = true;
 					break;
 				default:
 					MethodInfo handler = typeof(GameManager).GetMethod(words[0], BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes);
 					if (words.Length != 1 || handler == null || handler.ReturnType != typeof(void))
 						return new List<string> { "unknown command: " + command.Trim() };
 					Engine.Call(game, handler);
-					Engine.Frame(frameSeconds);
+					Frames(1);
 					break;
 			}
 			List<string> lines = Changes();
 			lines.AddRange(NewErrors());
+			if (Application.quitRequested && !ended)
+			{
+				PlayerPrefs.Save();
+				ended = true;
+				lines.Add("the game quit");
+			}
 			return lines;
+		}
+
+		/// <summary>True once the game has asked to quit, or quit was typed: the prefs are saved.</summary>
+		public bool ended;
+
+		/// <summary>Runs n frames, none once the game has asked to quit.</summary>
+		void Frames(int n)
+		{
+			for (int i = 0; i < n && !Application.quitRequested; i++)
+				Engine.Frame(frameSeconds);
 		}
 
 		/// <summary>The exceptions that the game's code threw since the last report.</summary>

@@ -22,13 +22,26 @@ public abstract class GameTest : IDisposable
 		return session;
 	}
 
-	/// <summary>A new game with the tutorial stepped through, as a new player does.</summary>
+	/// <summary>A new game with the tutorial stepped through, as a new player does (the score is then 3).</summary>
 	protected Session StartPastTutorial()
 	{
 		Start();
-		Run("tutorialCloseClick", "tutorial1CloseClick", "tutorial2CloseClick", "tutorial4CloseClick");
+		Run("tutorialCloseClick", "tap", "tap", "tap", "tutorial1CloseClick", "tutorial2CloseClick", "tutorial4CloseClick");
 		return session;
 	}
+
+	/// <summary>Past the tutorial with the three level-28 unlocks that open Mars, then on Mars.</summary>
+	protected Session StartOnMars()
+	{
+		StartPastTutorial();
+		foreach (string unlock in new[] { "UnlockreputationLevel28", "UnlockterritoriesLevel28", "UnlockoperationsLevel28" })
+			PlayerPrefs.SetString(unlock, "3");
+		Run("alienfirstpopupOkayClick", "marsClick", "wait 1.5");
+		Assert.True(game.marsObject.activeSelf);
+		return session;
+	}
+
+	protected static T Live<T>() where T : UnityEngine.Object => (T)UnityEngine.Object.FindObjectOfType(typeof(T));
 
 	/// <summary>Runs the commands and returns what they printed; no command may throw in the game's code.</summary>
 	protected List<string> Run(params string[] commands)
