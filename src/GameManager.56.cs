@@ -133,6 +133,7 @@ public partial class GameManager : MonoBehaviour {
 			} else {
 				bongMenu.SetActive (false);
 			}
+			checkForBongAvailabel ();
 			// moneybool keeps this from starting a second money-fall coroutine on later frames; it
 			// is not persisted, so the coroutine starts again after each scene load.
 			if (BigInteger.Parse (PlayerPrefs.GetString ("territorytotal")) > BigInteger.Parse ("0") && !moneybool) {
