@@ -281,7 +281,7 @@ public partial class GameManager : MonoBehaviour
         PlayerPrefs.SetInt("FullTimeSupplierClick", 0);
         PlayerPrefs.SetInt("KingpinClick", 0);
         PlayerPrefs.SetInt("DrugLordClick", 0);
-        PlayerPrefs.SetInt("DrugBaronClickClick", 0);
+        PlayerPrefs.SetInt("DrugBaronClick", 0);
 
         //=================================
         PlayerPrefs.SetString("sysString", "0");

@@ -275,7 +275,7 @@ public partial class GameManager : MonoBehaviour
         PlayerPrefs.SetInt("marsFullTimeSupplierClick", 0); //26
         PlayerPrefs.SetInt("marsKingpinClick", 0); //27
         PlayerPrefs.SetInt("marsDrugLordClick", 0); //28
-        PlayerPrefs.SetInt("marsDrugBaronClickClick", 0); //29
+        PlayerPrefs.SetInt("marsDrugBaronClick", 0); //29
         PlayerPrefs.SetString("marssysString", "0");
         PlayerPrefs.SetString("marstotalhrs", "60");
         PlayerPrefs.SetString("marstotalcapacity", "100");

@@ -51,7 +51,9 @@ public class PrestigeTests : GameTest
 		Assert.True(game.restartGameActive[7].activeSelf);
 		Run("restart8Click");
 		Assert.True(game.restartGameYesNoPopUp.activeSelf);
+		PlayerPrefs.SetInt("DrugBaronClick", 1);
 		Run("ResetYesClick");
+		Assert.Equal(0, PlayerPrefs.GetInt("DrugBaronClick"));
 		Assert.Equal("$ 0", game.gameScoreLabel.text);
 		Assert.Equal(1, PlayerPrefs.GetInt("totalbongs"));
 		Assert.Equal("1", game.BongsEarnedLabel.text);
