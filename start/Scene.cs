@@ -101,8 +101,12 @@ namespace Host
 			}
 
 			// The scene's own effects.
-			new GameObject("weedFall").AddComponent<UI2DSprite>().gameObject.AddComponent<WeedFallAnimation>().sprites = new GameObject[8];
-			new GameObject("weedSmall").AddComponent<UI2DSprite>().gameObject.AddComponent<WeedsmallAnimation3>().sprites = new GameObject[8];
+			WeedFallAnimation fall = new GameObject("weedFall").AddComponent<UI2DSprite>().gameObject.AddComponent<WeedFallAnimation>();
+			fall.sprites = new GameObject[8];
+			fall.transform.localPosition = new Vector3(14, 0, 0);
+			WeedsmallAnimation3 small = new GameObject("weedSmall").AddComponent<UI2DSprite>().gameObject.AddComponent<WeedsmallAnimation3>();
+			small.sprites = new GameObject[8];
+			small.transform.localPosition = new Vector3(14, 0, 0);
 			new GameObject("weedPacketRise").AddComponent<WeedPacketAnimation>().transform.localPosition = new Vector3(0, 640, 0);
 			new GameObject("weedBox").AddComponent<WeedboxAnimation>().transform.localPosition = new Vector3(499, 0, 0);
 			new GameObject("magicWave").AddComponent<magicwaveClose>();
