@@ -167,7 +167,7 @@ public partial class GameManager : MonoBehaviour {
 			}
 			ShowOptions opt = new ShowOptions ();
 			opt.resultCallback = marsHandleShowResult;
-			Advertisement.Show (zoneId, opt);
+			Advertisement.Show (marszoneId, opt);
 
 			if(marsstore.activeSelf)
 			{
@@ -435,6 +435,6 @@ public partial class GameManager : MonoBehaviour {
 			}
 			ShowOptions opt = new ShowOptions ();
 			opt.resultCallback = marsHandleCustomizeShowResult;
-			Advertisement.Show (zoneIdcust, opt);
+			Advertisement.Show (marszoneIdcust, opt);
 	}
 }

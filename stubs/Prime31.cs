@@ -6,19 +6,16 @@ using System.Collections.Generic;
 
 namespace Prime31
 {
-	public class IAPProduct
-	{
-		public string productId;
-	}
+	public class IAPProduct { }
 
 	/// <summary>The store. It answers unpaid: every purchase reports failure and a restore finds
-	/// nothing, unless a test itself has called approveForTest for that product.</summary>
+	/// nothing, unless a test itself has called approveNextPurchaseForTest.</summary>
 	public static class IAP
 	{
-		static readonly HashSet<string> approved = new HashSet<string>();
+		static int approved;
 
-		/// <summary>For a test's own use only: the store will report this product as bought.</summary>
-		public static void approveForTest(string productId) { approved.Add(productId); }
+		/// <summary>For a test's own use only: the store reports the next purchase as paid.</summary>
+		public static void approveNextPurchaseForTest() { approved++; }
 
 		public static void init(string androidPublicKey) { }
 
@@ -27,22 +24,20 @@ namespace Prime31
 			completionHandler(new List<IAPProduct>());
 		}
 
-		public static void purchaseConsumableProduct(string productId, Action<bool, string> completionHandler) { Purchase(productId, completionHandler); }
+		public static void purchaseConsumableProduct(string productId, Action<bool, string> completionHandler) { Purchase(completionHandler); }
 
-		public static void purchaseNonconsumableProduct(string productId, Action<bool, string> completionHandler) { Purchase(productId, completionHandler); }
+		public static void purchaseNonconsumableProduct(string productId, Action<bool, string> completionHandler) { Purchase(completionHandler); }
 
-		static void Purchase(string productId, Action<bool, string> completionHandler)
+		static void Purchase(Action<bool, string> completionHandler)
 		{
-			bool paid = approved.Remove(productId);
-			completionHandler(paid, paid ? null : "no payment: the store stand-in answers unpaid");
+			bool paid = approved > 0;
+			if (paid)
+				approved--;
+			completionHandler(paid, paid ? null : "not paid: the store stand-in takes no payment");
 		}
 
-		public static void restoreCompletedTransactions(Action<string> completionHandler)
-		{
-			foreach (string productId in approved)
-				completionHandler(productId);
-			approved.Clear();
-		}
+		/// <summary>Nothing was ever bought here, so nothing is restored.</summary>
+		public static void restoreCompletedTransactions(Action<string> completionHandler) { }
 	}
 
 	public enum AdMobBanner { SmartBanner }

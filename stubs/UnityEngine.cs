@@ -143,10 +143,8 @@ namespace UnityEngine
 
 		public void SetActive(bool value)
 		{
-			if (active == value)
-				return;
-			active = value;
-			Engine.ActiveChanged(this);
+			if (active != value)
+				Engine.SetActive(this, value);
 		}
 
 		public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
