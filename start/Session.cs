@@ -21,6 +21,7 @@ namespace Host
 		public Session(string prefsPath)
 		{
 			scene = Scene.Load(prefsPath);
+			Engine.Frame(frameSeconds);
 			screen = scene.Snapshot();
 		}
 
