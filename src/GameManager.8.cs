@@ -552,9 +552,7 @@ else
 BigInteger TotalScore = mynumber1 + mynumber2 + collectFarmmynumber3;
 PlayerPrefs.SetString("marsgamescore", ""+TotalScore); 
 
-// This writes the Mars score into the same gameScoreLabel the Earth collect uses, with an "M "
-// prefix in place of "$ ".
-gameScoreLabel.text = "M "+PlayerPrefs.GetString("marsgamescore");
+marsgameScoreLabel.text = "M "+PlayerPrefs.GetString("marsgamescore");
 
 BigInteger mynumber3 = BigInteger.Parse(PlayerPrefs.GetString("marsearnedvalue"));
 BigInteger mynumber4 = BigInteger.Parse(PlayerPrefs.GetString("marslevelindicate"));

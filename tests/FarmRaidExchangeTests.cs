@@ -34,7 +34,8 @@ public class FarmRaidExchangeTests : GameTest
 		Run("marsFarmClick");
 		Assert.True(game.marsfarm.activeSelf);
 		Run("marscollectFarmClick");
-		Assert.Equal("40", Pref("marsgamescore"));
+		Assert.Equal("M 40", game.marsgameScoreLabel.text);
+		Assert.Equal("$ 3", game.gameScoreLabel.text);
 		Assert.Equal("0", Pref("marsearnedvalue"));
 	}
 
