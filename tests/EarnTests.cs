@@ -61,10 +61,16 @@ public class EarnTests : GameTest
 	public void LevelRisesWhenProgressPassesAThreshold()
 	{
 		StartPastTutorial();
-		PlayerPrefs.SetString("levelindicate", "9999");
+		PlayerPrefs.SetString("levelindicate", "4999");
 		// past 500 the farm unlocks: its popup, then the farm tutorial, stand in front of the packet
 		Run("wait 0.1", "farmUnlockclose", "wait 0.1", "tutoria3CloseClick", "tap");
+		Assert.Equal(187, game.levelIndicator.transform.localScale.x);
+		Assert.False(game.activateobjects[1].activeSelf);
+		PlayerPrefs.SetString("levelindicate", "9999");
+		Run("tap");
 		Assert.Equal("2", game.gameLevelLabel.text);
+		Assert.True(game.activateobjects[1].activeSelf);
+		Assert.False(game.activateobjects[2].activeSelf);
 		Assert.Equal("You reached level 2", game.claimgiftLabel.text);
 		Assert.Equal("0", Pref("levelindicate"));
 	}
