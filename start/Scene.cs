@@ -2,7 +2,6 @@
 // every serialized field filled by a blank scene object, and drives it with typed commands.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;

@@ -15,7 +15,6 @@ namespace UnityEngine
 	{
 		public float x, y, z;
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-		public static Vector3 zero => new Vector3(0, 0, 0);
 		public static Vector3 one => new Vector3(1, 1, 1);
 		public static Vector3 up => new Vector3(0, 1, 0);
 		public static Vector3 down => new Vector3(0, -1, 0);
@@ -52,7 +51,6 @@ namespace UnityEngine
 		}
 
 		public static Object FindObjectOfType(Type type) => Engine.Live(type).FirstOrDefault();
-		public static implicit operator bool(Object o) => o != null && !Engine.IsDestroyed(o);
 	}
 
 	public class Component : Object
@@ -91,9 +89,7 @@ namespace UnityEngine
 		internal bool done;
 	}
 
-	public class YieldInstruction { }
-
-	public class WaitForSeconds : YieldInstruction
+	public class WaitForSeconds
 	{
 		internal float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
@@ -127,8 +123,6 @@ namespace UnityEngine
 		internal List<Component> components = new List<Component>();
 		internal bool active = true;
 
-		public GameObject() : this("New Game Object") { }
-
 		public GameObject(string name)
 		{
 			this.name = name;
@@ -137,7 +131,6 @@ namespace UnityEngine
 		}
 
 		public Transform transform => (Transform)components[0];
-		public GameObject gameObject => this;
 		public bool activeSelf => active;
 		public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -212,8 +205,7 @@ namespace UnityEngine
 
 	public class AudioSource : Behaviour
 	{
-		public readonly List<AudioClip> played = new List<AudioClip>();
-		public void PlayOneShot(AudioClip clip) { played.Add(clip); }
+		public void PlayOneShot(AudioClip clip) { }
 	}
 
 	public class Sprite : Object { }
@@ -260,19 +252,18 @@ namespace UnityEngine
 		public static void Quit() { quitRequested = true; }
 	}
 
+	/// <summary>The game's log goes nowhere; the host reports the exceptions itself.</summary>
 	public static class Debug
 	{
-		public static bool quiet = true;
-		public static void Log(object message) { if (!quiet) Console.Error.WriteLine(message); }
-		public static void LogWarning(object message) { Log(message); }
-		public static void LogError(object message) { Log(message); }
+		public static void Log(object message) { }
+		public static void LogWarning(object message) { }
+		public static void LogError(object message) { }
 	}
 
 	public static class Random
 	{
 		static readonly System.Random rng = new System.Random();
 		public static int Range(int min, int max) => max <= min ? min : rng.Next(min, max);
-		public static float Range(float min, float max) => min + (float)rng.NextDouble() * (max - min);
 	}
 
 	public static class Resources
