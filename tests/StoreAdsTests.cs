@@ -80,6 +80,10 @@ public class StoreAdsTests : GameTest
 		Assert.True(Live<CountDownTimer3>().storeVideoLabel.gameObject.activeSelf);
 		Run("MagicBallClick");
 		Assert.False(game.MagicBallPopUp.activeSelf);
+		Live<CountDownTimer3>().counterValue = 0;
+		Run("wait 1.2");
+		Assert.Equal(0, PlayerPrefs.GetInt("magicballshow"));
+		Assert.False(Live<CountDownTimer3>().storeVideoLabel.gameObject.activeSelf);
 	}
 
 	[Fact]
