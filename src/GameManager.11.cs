@@ -397,7 +397,7 @@ public partial class GameManager : MonoBehaviour
 					PlayerPrefs.SetString("reputationPrice5", num.ToString());
 					reputationPrice[5].text = Calculations(PlayerPrefs.GetString("reputationPrice5"));
 
-					PlayerPrefs.SetString("reputationBenifit5", "20OK");
+					PlayerPrefs.SetString("reputationBenifit5", "200K");
 					if (PlayerPrefs.GetInt("bongBarValue0") == 4)
 					{
 						if (PlayerPrefs.GetString("reputationBenifit5").Contains("Completed"))

@@ -290,8 +290,8 @@ public partial class GameManager : MonoBehaviour {
 						{
 							// The prestige bonus is a whole-number percentage of the per-tap
 							// value, floored by integer division, e.g. 250 per tap at 12% gives
-							// 3000 / 100 = 30. When the bar value is 0 the field keeps whatever
-							// value was last set, including one set by the Mars branch.
+							// 3000 / 100 = 30. When the bar value is 0 there is no bonus.
+							mytatalreputmumberone = 0;
 							if (PlayerPrefs.GetInt ("bongBarValue0") > 0) {
 								BigInteger bb = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue0").ToString ()));
 
@@ -386,7 +386,7 @@ public partial class GameManager : MonoBehaviour {
 							// Mars taps score only when the per-tap value is positive; otherwise
 							// the coin exchange upgrade is opened instead of earning nothing.
 							if (BigInteger.Parse (PlayerPrefs.GetString ("marstatalreput")) > 0) {
-								
+								mytatalreputmumberone = 0;
 								if (PlayerPrefs.GetInt ("marsbongBarValue0") > 0) {
 									BigInteger cc = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("marstatalreput")), BigInteger.Parse (PlayerPrefs.GetInt ("marsbongPercentageValue0").ToString ()));
 									

@@ -16,8 +16,8 @@ public partial class GameManager : MonoBehaviour
 			// The int overload of Random.Range excludes its upper bound, so this is 1, 2 or 3.
 			// That picks a one, two or three times payout, each with equal chance.
 			int myInt = UnityEngine.Random.Range (1, 4);
-			// The bonus is recomputed only while this bar value is above zero. Otherwise
-			// mytatalreputmumber keeps whatever value it already held.
+			// The bonus is computed only while this bar value is above zero; otherwise it is 0.
+			this.mytatalreputmumber = 0;
 			if (PlayerPrefs.GetInt ("bongBarValue0") > 0) 
 			{
 				// The bonus is the per-tap income times a whole-number percentage.
@@ -184,6 +184,7 @@ public partial class GameManager : MonoBehaviour
 
 				// Mars bonus, computed the same way from the Mars percentage. Example: 400 * 10 /
 				// 100 = 40.
+				this.mytatalreputmumber = 0;
 				if (PlayerPrefs.GetInt ("marsbongBarValue0") > 0) 
 				{
 					BigInteger i = BigInteger.Multiply (BigInteger.Parse(PlayerPrefs.GetString ("marstatalreput")), BigInteger.Parse(PlayerPrefs.GetInt ("marsbongPercentageValue0").ToString ()));

@@ -70,9 +70,9 @@ public partial class GameManager : MonoBehaviour {
       }
       if(fbiCardvalue == 5)
       {
-        if(PlayerPrefs.GetInt("wildcards") >= 4)
+        if(PlayerPrefs.GetInt("wildcards") >= 3)
         {
-					int wildcardvaluefbi = (PlayerPrefs.GetInt("wildcards")) - 4;
+					int wildcardvaluefbi = (PlayerPrefs.GetInt("wildcards")) - 3;
           PlayerPrefs.SetInt("wildcards",wildcardvaluefbi);
           wildcardLabel.text = "X "+PlayerPrefs.GetInt("wildcards");
 					fbiGreen.SetActive(true);
@@ -157,9 +157,9 @@ public partial class GameManager : MonoBehaviour {
       }
       if(marsfbiCardvalue == 5)
       {
-        if(PlayerPrefs.GetInt("marswildcards") >= 4)
+        if(PlayerPrefs.GetInt("marswildcards") >= 3)
         {
-					int wildcardvaluefbi = (PlayerPrefs.GetInt("marswildcards")) - 4;
+					int wildcardvaluefbi = (PlayerPrefs.GetInt("marswildcards")) - 3;
           PlayerPrefs.SetInt("marswildcards",wildcardvaluefbi);
           marswildcardLabel.text = "X "+PlayerPrefs.GetInt("marswildcards");
 					marsfbiGreen.SetActive(true);

@@ -431,6 +431,8 @@ public partial class GameManager : MonoBehaviour
             cdtr.counterValue = 172800;
             // counterValue is assigned before activatetimer is turned on.
             cdtr.activatetimer = true;
+            marscdtr.counterValue = 172800;
+            marscdtr.activatetimer = true;
             PlayerPrefs.SetInt("specialdealoffercloseonce", 1);
         }
     }

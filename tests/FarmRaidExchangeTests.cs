@@ -126,14 +126,15 @@ public class FarmRaidExchangeTests : GameTest
 		StartPastTutorial();
 		PlayerPrefs.SetString("gamescore", Pref("fbiride1"));
 		Run("wait 0.1");
-		game.CommonFbiClicks(4);
-		PlayerPrefs.SetInt("wildcards", 1);
+		game.CommonFbiClicks(5);
+		Assert.Equal("Pay 3 Wildcard", game.greenLabel.text);
+		PlayerPrefs.SetInt("wildcards", 2);
 		Run("fbicardGreenBtnclick");
 		Assert.True(game.fbiScene3.activeSelf);
 		Run("fbicardgobackclick");
 		PlayerPrefs.SetInt("wildcards", 3);
 		Run("fbicardGreenBtnclick");
-		Assert.Equal(1, PlayerPrefs.GetInt("wildcards"));
+		Assert.Equal(0, PlayerPrefs.GetInt("wildcards"));
 		Assert.True(game.fbiGreen.activeSelf);
 	}
 

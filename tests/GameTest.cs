@@ -30,15 +30,21 @@ public abstract class GameTest : IDisposable
 		return session;
 	}
 
-	/// <summary>Past the tutorial with the three level-28 unlocks that open Mars, then on Mars.</summary>
+	/// <summary>Past the tutorial, then on Mars.</summary>
 	protected Session StartOnMars()
 	{
 		StartPastTutorial();
+		GoToMars();
+		return session;
+	}
+
+	/// <summary>From Earth past the tutorial: the three level-28 unlocks, the alien ship, then Mars.</summary>
+	protected void GoToMars()
+	{
 		foreach (string unlock in new[] { "UnlockreputationLevel28", "UnlockterritoriesLevel28", "UnlockoperationsLevel28" })
 			PlayerPrefs.SetString(unlock, "3");
 		Run("alienfirstpopupOkayClick", "marsClick", "wait 1.5");
 		Assert.True(game.marsObject.activeSelf);
-		return session;
 	}
 
 	protected static T Live<T>() where T : UnityEngine.Object => (T)UnityEngine.Object.FindObjectOfType(typeof(T));

@@ -26,6 +26,26 @@ public class PrestigeTests : GameTest
 	}
 
 	[Fact]
+	public void EarthPrestigeBonusIsNotPaidOnMars()
+	{
+		StartPastTutorial();
+		PlayerPrefs.SetInt("totalbongs", 12);
+		Run("PersitageClick", "FriendsWithTheBoss", "PersitageClose");
+		PlayerPrefs.SetString("tatalreput", "100");
+		Run("tap");
+		Assert.Equal("108", Pref("gamescore"));
+		Run("autoclickerOkayClick");
+		PlayerPrefs.SetInt("autoclicker", 0);
+		GoToMars();
+		PlayerPrefs.SetString("marstatalreput", "1");
+		Run("tap");
+		Assert.Equal("1", Pref("marsgamescore"));
+		PlayerPrefs.SetInt("autoclicker", 1);
+		Run("wait 0.05");
+		Assert.InRange(int.Parse(Pref("marsgamescore")), 2, 4);
+	}
+
+	[Fact]
 	public void MarsPrestigeUpgradeSpendsMarsBongs()
 	{
 		StartOnMars();

@@ -65,6 +65,11 @@ public class ReputationTests : GameTest
 		Run("StudentClick", "JunkieClick");
 		Assert.Equal("$ 2520", game.gameScoreLabel.text);
 		Assert.Equal("1", game.reputationLevel[1].text);
+
+		PlayerPrefs.SetInt("reputationlock5", 1);
+		PlayerPrefs.SetString("gamescore", "2000000000");
+		Run("ThrusterClick");
+		Assert.Equal("200K", game.reputationBenifit[5].text);
 	}
 
 	[Fact]

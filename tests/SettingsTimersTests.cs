@@ -67,6 +67,9 @@ public class SettingsTimersTests : GameTest
 		Assert.Equal(172800, timer.counterValue);
 		Run("wait 1.1");
 		Assert.Equal("01:23:59:59", timer.submarinePopUpLabel.text);
+		Run("wait 25");
+		Assert.True(game.specialDealObject.activeSelf);
+		Assert.StartsWith("01:23:59:", timer.submarinePopUpLabel.text);
 		timer.counterValue = 0;
 		Run("wait 1.2");
 		Assert.False(game.specialDealObject.activeSelf);
