@@ -21,6 +21,8 @@ namespace Host
 		public Session(string prefsPath)
 		{
 			scene = Scene.Load(prefsPath);
+			// As on a phone, the app has the focus once it has started.
+			Engine.SendToAll("OnApplicationFocus", true);
 			Engine.Frame(frameSeconds);
 			screen = scene.Snapshot();
 		}
@@ -47,14 +49,15 @@ namespace Host
 					Frames((int)Math.Round(seconds / frameSeconds));
 					break;
 				case "pause":
-					Engine.SendToAll("OnApplicationPause", true);
-					Engine.SendToAll("OnApplicationFocus", false);
+					Background();
 					break;
 				case "resume":
 					Engine.SendToAll("OnApplicationPause", false);
 					Engine.SendToAll("OnApplicationFocus", true);
 					break;
 				case "quit":
+					// The player leaves the game: it goes to the background first.
+					Background();
 					PlayerPrefs.Save();
 					ended = true;
 					break;
@@ -79,6 +82,12 @@ namespace Host
 
 		/// <summary>True once the game has asked to quit, or quit was typed: the prefs are saved.</summary>
 		public bool ended;
+
+		static void Background()
+		{
+			Engine.SendToAll("OnApplicationPause", true);
+			Engine.SendToAll("OnApplicationFocus", false);
+		}
 
 		/// <summary>Runs n frames, none once the game has asked to quit.</summary>
 		void Frames(int n)

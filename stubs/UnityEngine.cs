@@ -85,7 +85,7 @@ namespace UnityEngine
 		internal MonoBehaviour owner;
 		internal string name;
 		internal Stack<IEnumerator> stack = new Stack<IEnumerator>();
-		internal float resumeAt;
+		internal double resumeAt;
 		internal bool done;
 	}
 
@@ -233,8 +233,10 @@ namespace UnityEngine
 
 	public static class Time
 	{
+		/// <summary>The game clock in seconds, kept in double so that its frames add up to whole seconds.</summary>
+		internal static double clock;
 		public static float deltaTime { get; internal set; }
-		public static float time { get; internal set; }
+		public static float time => (float)clock;
 		public static float timeSinceLevelLoad => time;
 	}
 

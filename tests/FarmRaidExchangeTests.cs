@@ -13,7 +13,8 @@ public class FarmRaidExchangeTests : GameTest
 		StartPastTutorial();
 		PlayerPrefs.SetString("totalhrs", "600");
 		PlayerPrefs.SetString("totalcapacity", "1000");
-		Run("wait 65");
+		PlayerPrefs.SetString("earnedvalue", "0");
+		Run("wait 60");
 		Assert.Equal("10", Pref("earnedvalue"));
 		Run("FarmClick");
 		Assert.True(game.farm.activeSelf);

@@ -52,11 +52,9 @@ public class SettingsTimersTests : GameTest
 	}
 
 	[Fact]
-	public void SpecialDealShowsOnTheThirdStartAndItsTimerEndsIt()
+	public void SpecialDealShowsOnTheSecondStartAndItsTimerEndsIt()
 	{
 		StartPastTutorial();
-		Run("quit");
-		Start();
 		Assert.False(game.specialDealPopup.activeSelf);
 		Run("quit");
 		Start();
@@ -105,15 +103,22 @@ public class SettingsTimersTests : GameTest
 	}
 
 	[Fact]
-	public void FarmTimerCreditsWholeMinutesAway()
+	public void RelaunchCreditsTheTimeAwaySavedAtQuit()
 	{
 		StartPastTutorial();
 		PlayerPrefs.SetString("totalhrs", "120");
 		PlayerPrefs.SetString("totalcapacity", "1000");
-		Run("pause");
-		PlayerPrefs.SetString("sysString", DateTime.Now.AddSeconds(-150).ToBinary().ToString());
-		Run("resume");
+		PlayerPrefs.SetString("earnedvalue", "0");
+		Live<CountDownTimer3>().counterValue = 500;
+		Run("quit");
+		Assert.Equal(500, PlayerPrefs.GetInt("watchadtimer"));
+		// the player comes back 150 s later
+		foreach (string saved in new[] { "sysString", "sysStringwatchad" })
+			PlayerPrefs.SetString(saved, DateTime.FromBinary(long.Parse(Pref(saved))).AddSeconds(-150).ToBinary().ToString());
+		PlayerPrefs.Save();
+		Start();
 		Assert.Equal("4", Pref("earnedvalue"));
+		Assert.InRange(Live<CountDownTimer3>().counterValue, 348, 350);
 	}
 
 	[Fact]
