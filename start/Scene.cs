@@ -2,6 +2,7 @@
 // every serialized field filled by a blank scene object, and drives it with typed commands.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -41,9 +42,15 @@ namespace Host
 			typeof(MarsCountDownTimer), typeof(MarsCountDownTimer3), typeof(MarsCountDownTimer4), typeof(MarsCountDownTimerRoom2),
 		};
 
+		/// <summary>The level bars: the game shows their fill by their scale.</summary>
+		static readonly HashSet<string> bars = new HashSet<string> { "levelIndicator", "marslevelIndicator" };
+
 		public GameManager game;
-		/// <summary>Every scene field by its name (array items as name[i]), for reporting what is on screen.</summary>
+		/// <summary>Every scene field by its name (array items as name[i]); a field that two behaviours
+		/// declare goes by Type.name. For reporting what is on screen.</summary>
 		public readonly List<KeyValuePair<string, Object>> fields = new List<KeyValuePair<string, Object>>();
+		/// <summary>The copies with a label made while playing, numbered as they appear.</summary>
+		readonly Dictionary<GameObject, int> copies = new Dictionary<GameObject, int>();
 
 		/// <summary>Loads the scene on the prefs in prefsPath: Awake, OnEnable and Start run.</summary>
 		public static Scene Load(string prefsPath)
@@ -57,12 +64,15 @@ namespace Host
 
 		void Build()
 		{
+			const BindingFlags declared = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+			HashSet<string> shared = sceneBehaviours.SelectMany(t => t.GetFields(declared)).GroupBy(f => f.Name)
+				.Where(g => g.Count() > 1).Select(g => g.Key).ToHashSet();
 			GameObject root = new GameObject("GameManager");
 			foreach (Type t in sceneBehaviours)
 			{
 				Component c = root.AddComponent(t);
-				foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-					Fill(c, f);
+				foreach (FieldInfo f in t.GetFields(declared))
+					Fill(c, f, shared.Contains(f.Name) ? t.Name + "." + f.Name : f.Name);
 			}
 			game = root.GetComponent<GameManager>();
 
@@ -111,18 +121,18 @@ namespace Host
 			new GameObject("magicWave").AddComponent<magicwaveClose>();
 		}
 
-		void Fill(Component owner, FieldInfo f)
+		void Fill(Component owner, FieldInfo f, string name)
 		{
 			Type t = f.FieldType;
 			if (t.IsArray && typeof(Object).IsAssignableFrom(t.GetElementType()))
 			{
 				Array items = Array.CreateInstance(t.GetElementType(), ArrayLength(f.Name));
 				for (int i = 0; i < items.Length; i++)
-					items.SetValue(Blank(t.GetElementType(), f.Name + "[" + i + "]"), i);
+					items.SetValue(Blank(t.GetElementType(), name + "[" + i + "]"), i);
 				f.SetValue(owner, items);
 			}
 			else if (typeof(Object).IsAssignableFrom(t))
-				f.SetValue(owner, Blank(t, f.Name));
+				f.SetValue(owner, Blank(t, name));
 		}
 
 		static int ArrayLength(string field)
@@ -152,7 +162,8 @@ namespace Host
 			return o;
 		}
 
-		/// <summary>What the screen shows: each label's text and whether each object is shown, by field name.</summary>
+		/// <summary>What the screen shows: each label's text, each level bar's fill and whether each object
+		/// is shown, by field name; and each live copy with a label ("copy name #n"), with its text.</summary>
 		public Dictionary<string, string> Snapshot()
 		{
 			Dictionary<string, string> shot = new Dictionary<string, string>();
@@ -160,9 +171,17 @@ namespace Host
 			{
 				if (kv.Value is UILabel label)
 					shot[kv.Key] = label.text;
+				if (bars.Contains(kv.Key))
+					shot[kv.Key + " fill"] = ((Component)kv.Value).transform.localScale.x.ToString(CultureInfo.InvariantCulture);
 				GameObject go = kv.Value as GameObject ?? (kv.Value as Component)?.gameObject;
 				if (go != null)
 					shot["shown " + kv.Key] = go.activeSelf ? "yes" : "no";
+			}
+			foreach (UILabel label in Engine.Live(typeof(UILabel)).Cast<UILabel>().Where(l => l.gameObject.name.EndsWith("(Clone)")))
+			{
+				if (!copies.TryGetValue(label.gameObject, out int n))
+					copies[label.gameObject] = n = copies.Count + 1;
+				shot["copy " + label.gameObject.name + " #" + n] = label.text;
 			}
 			return shot;
 		}

@@ -5,7 +5,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using Prime31;
 using UnityEngine;
+using UnityEngine.Advertisements;
 
 namespace Host
 {
@@ -17,9 +19,12 @@ namespace Host
 		public readonly Scene scene;
 		Dictionary<string, string> screen;
 		int reportedErrors;
+		/// <summary>How many of each kind of thing handed to the phone have been reported.</summary>
+		readonly int[] handed;
 
 		public Session(string prefsPath)
 		{
+			handed = HandedOut().Select(kind => kind.Count).ToArray();
 			scene = Scene.Load(prefsPath);
 			// As on a phone, the app has the focus once it has started.
 			Engine.SendToAll("OnApplicationFocus", true);
@@ -70,7 +75,7 @@ namespace Host
 					break;
 			}
 			List<string> lines = Changes();
-			lines.AddRange(NewErrors());
+			lines.AddRange(News());
 			if (Application.quitRequested && !ended)
 			{
 				PlayerPrefs.Save();
@@ -96,6 +101,30 @@ namespace Host
 				Engine.Frame(frameSeconds);
 		}
 
+		/// <summary>What the game handed to the phone, one list a kind, as the stand-ins record it.</summary>
+		static List<string>[] HandedOut() => new[]
+		{
+			Application.openedURLs.Select(url => "page opened: " + url).ToList(),
+			Enumerable.Repeat("review page opened", EtceteraAndroid.reviewPagesOpened).ToList(),
+			Advertisement.shown.Select(placement => "video ad shown: " + (placement ?? "(default placement)")).ToList(),
+			EtceteraAndroid.scheduled.Select(n => "notification scheduled in " + n.secondsFromNow + " s").ToList(),
+			IAP.answers.Select(paid => paid ? "store: paid" : "store: not paid").ToList(),
+		};
+
+		/// <summary>What the game handed to the phone, then the exceptions that its code threw, since the last report.</summary>
+		public List<string> News()
+		{
+			List<string>[] kinds = HandedOut();
+			List<string> lines = new List<string>();
+			for (int i = 0; i < kinds.Length; i++)
+			{
+				lines.AddRange(kinds[i].Skip(handed[i]));
+				handed[i] = kinds[i].Count;
+			}
+			lines.AddRange(NewErrors());
+			return lines;
+		}
+
 		/// <summary>The exceptions that the game's code threw since the last report.</summary>
 		public List<string> NewErrors()
 		{
@@ -110,13 +139,18 @@ namespace Host
 			List<string> lines = new List<string>();
 			foreach (KeyValuePair<string, string> kv in now)
 			{
-				if (screen.TryGetValue(kv.Key, out string was) && was == kv.Value)
+				bool had = screen.TryGetValue(kv.Key, out string was);
+				if (had && was == kv.Value)
 					continue;
 				if (kv.Key.StartsWith("shown "))
 					lines.Add((kv.Value == "yes" ? "shown  " : "hidden ") + kv.Key.Substring(6));
+				else if (kv.Key.StartsWith("copy "))
+					lines.Add((had ? "" : "shown  ") + kv.Key.Substring(5) + " = " + kv.Value);
 				else
 					lines.Add(kv.Key + " = " + kv.Value.Replace("\n", "\\n"));
 			}
+			// Only copies leave the screen: they are destroyed.
+			lines.AddRange(screen.Keys.Except(now.Keys).Select(key => "gone   " + key.Substring(5)));
 			screen = now;
 			return lines;
 		}

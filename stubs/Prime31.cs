@@ -15,6 +15,9 @@ namespace Prime31
 	{
 		static int approved;
 
+		/// <summary>The store's answers, paid or not, in order.</summary>
+		public static readonly List<bool> answers = new List<bool>();
+
 		/// <summary>For a test's own use only: the store reports the next purchase as paid.</summary>
 		public static void approveNextPurchaseForTest() { approved++; }
 
@@ -34,6 +37,7 @@ namespace Prime31
 			bool paid = approved > 0;
 			if (paid)
 				approved--;
+			answers.Add(paid);
 			completionHandler(paid, paid ? null : "not paid: the store stand-in takes no payment");
 		}
 
@@ -119,7 +123,10 @@ namespace Prime31
 			return scheduled.Count;
 		}
 
-		public static void openReviewPageInPlayStore(bool openInBrowser) { }
+		/// <summary>How often the review page was asked for; it is never opened.</summary>
+		public static int reviewPagesOpened;
+
+		public static void openReviewPageInPlayStore(bool openInBrowser) { reviewPagesOpened++; }
 		public static void inlineWebViewClose() { }
 	}
 

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -10,12 +12,11 @@ public class EarnTests : GameTest
 		Assert.Equal("3", Pref("gamescore"));
 		Run("wait 1.1");
 		Assert.Null(Live<destroythisobject>());
-		Run("tap", "wait 0.05");
-		Assert.Equal("$ 4", game.gameScoreLabel.text);
+		List<string> lines = Run("tap");
+		Assert.Contains("gameScoreLabel = $ 4", lines);
+		Assert.Contains("shown  labels[0](Clone) #4 = $ 1", lines);
 		Assert.Equal("4", Pref("levelindicate"));
-		destroythisobject label = Live<destroythisobject>();
-		Assert.Equal("$ 1", label.perclick.text);
-		Run("wait 1.1");
+		Assert.Contains("gone   labels[0](Clone) #4", Run("wait 1.1"));
 		Assert.Null(Live<destroythisobject>());
 
 		Run("ReputationClick", "tap");
@@ -27,10 +28,9 @@ public class EarnTests : GameTest
 	{
 		StartOnMars();
 		PlayerPrefs.SetString("marstatalreput", "7");
-		Run("tap", "wait 0.05");
+		Assert.Contains("M 7", Run("tap").Single(l => l.StartsWith("shown  marslabels[0](Clone)")));
 		Assert.Equal("7", Pref("marsgamescore"));
 		Assert.Equal("3", Pref("gamescore"));
-		Assert.Equal("M 7", Live<destroythisobject>().perclick.text);
 	}
 
 	[Fact]
@@ -63,8 +63,8 @@ public class EarnTests : GameTest
 		StartPastTutorial();
 		PlayerPrefs.SetString("levelindicate", "4999");
 		// past 500 the farm unlocks: its popup, then the farm tutorial, stand in front of the packet
-		Run("wait 0.1", "farmUnlockclose", "wait 0.1", "tutoria3CloseClick", "tap");
-		Assert.Equal(187, game.levelIndicator.transform.localScale.x);
+		Run("wait 0.1", "farmUnlockclose", "wait 0.1", "tutoria3CloseClick");
+		Assert.Contains("levelIndicator fill = 187", Run("tap"));
 		Assert.False(game.activateobjects[1].activeSelf);
 		PlayerPrefs.SetString("levelindicate", "9999");
 		Run("tap");

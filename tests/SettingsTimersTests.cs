@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using Prime31;
 using UnityEngine;
 using Xunit;
 
@@ -25,9 +25,9 @@ public class SettingsTimersTests : GameTest
 	public void ShareRateFeedbackAndMoreGamesReachOnlyTheStandIns()
 	{
 		StartPastTutorial();
-		int urls = Application.openedURLs.Count;
-		Run("share", "rateUs", "feedback", "feedbackClose", "MoreGames", "connectfb");
-		Assert.Equal(urls + 2, Application.openedURLs.Count);
+		List<string> lines = Run("share", "rateUs", "feedback", "feedbackClose", "MoreGames", "connectfb");
+		Assert.Single(lines, "review page opened");
+		Assert.Equal(2, lines.Count(l => l.StartsWith("page opened: https://")));
 		Assert.True(game.rankingTransperntBox[5].gameObject.activeSelf);
 	}
 
@@ -124,9 +124,18 @@ public class SettingsTimersTests : GameTest
 	[Fact]
 	public void StartSchedulesThreeReminders()
 	{
-		int before = EtceteraAndroid.scheduled.Count;
 		Start();
-		Assert.Equal(new long[] { 259200, 604800, 950400 }, EtceteraAndroid.scheduled.Skip(before).Select(n => n.secondsFromNow));
+		Assert.Equal(new[] { 259200, 604800, 950400 }.Select(s => "notification scheduled in " + s + " s"),
+			session.News().Where(l => l.StartsWith("notification")));
+	}
+
+	[Fact]
+	public void EachSceneFieldIsReportedUnderItsOwnName()
+	{
+		Start();
+		List<string> names = session.scene.fields.Select(f => f.Key).ToList();
+		Assert.Equal(names.Count, names.Distinct().Count());
+		Assert.Contains("CountDownTimer3.storeVideoLabel", names);
 	}
 
 	[Fact]

@@ -16,7 +16,7 @@ public class StoreAdsTests : GameTest
 			"removeAdsClick", "Deal1Click", "Deal2Click", "Restoreclick", "MarscoinBoostClick", "InsaneBoostClick", "SuperInsaneBoostClick",
 			"InsaneCrazyBoostClick", "DoubleMarscoinsBalanceClick", "DoubleMarscoinsPerSecondClick" })
 		{
-			Run(buy);
+			Assert.Equal(buy != "Restoreclick", Run(buy).Contains("store: not paid"));
 			Assert.False(game.storeWaitPopUp.activeSelf, buy);
 		}
 		Assert.Equal("3", Pref("gamescore"));
@@ -31,7 +31,7 @@ public class StoreAdsTests : GameTest
 	{
 		StartPastTutorial();
 		IAP.approveNextPurchaseForTest();
-		Run("cashBoostClick");
+		Assert.Contains("store: paid", Run("cashBoostClick"));
 		Assert.Equal("$ 2000003", game.gameScoreLabel.text);
 		Assert.Equal(1, PlayerPrefs.GetInt("noFbiOnpurchase"));
 		IAP.approveNextPurchaseForTest();
@@ -99,14 +99,13 @@ public class StoreAdsTests : GameTest
 	public void AnAdEventReachesItsHandlerOnlyWhileEnabled()
 	{
 		StartPastTutorial();
-		int shown = Advertisement.shown.Count;
 		AdMob.requestInterstitial("", "");
-		Assert.Equal(shown + 1, Advertisement.shown.Count);
+		Assert.Equal(new[] { "video ad shown: dailygifts" }, session.News());
 		game.gameObject.SetActive(false);
 		AdMob.requestInterstitial("", "");
-		Assert.Equal(shown + 1, Advertisement.shown.Count);
+		Assert.Empty(session.News());
 		game.gameObject.SetActive(true);
 		AdMob.requestInterstitial("", "");
-		Assert.Equal(shown + 2, Advertisement.shown.Count);
+		Assert.Equal(new[] { "video ad shown: dailygifts" }, session.News());
 	}
 }
