@@ -680,7 +680,8 @@ public partial class GameManager : MonoBehaviour
 
 	void ScreenshotSaved ()
 	{
-		
+		ScreenCapture.CaptureScreenshot ("screenshot.png");
+		EtceteraAndroid.shareImageWithNativeShareIntent (Application.persistentDataPath + "/screenshot.png", "Share");
 	}
 
 	#endregion

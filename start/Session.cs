@@ -109,6 +109,8 @@ namespace Host
 			Advertisement.shown.Select(placement => "video ad shown: " + (placement ?? "(default placement)")).ToList(),
 			EtceteraAndroid.scheduled.Select(n => "notification scheduled in " + n.secondsFromNow + " s").ToList(),
 			IAP.answers.Select(paid => paid ? "store: paid" : "store: not paid").ToList(),
+			ScreenCapture.captured.Select(file => "screen captured to " + file).ToList(),
+			EtceteraAndroid.shared.Select(file => "share sheet got " + file).ToList(),
 		};
 
 		/// <summary>What the game handed to the phone, then the exceptions that its code threw, since the last report.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for the Prime31 plug-ins (store, AdMob, Chartboost, Etcetera notifications, Flurry).
+// Stand-in for the Prime31 plug-ins (store, AdMob, Chartboost, Etcetera notifications and sharing, Flurry).
 // Nothing reaches a network: the store answers unpaid, ad requests fail for want of a network and
 // say so through their events, notifications are only given an id.
 #pragma warning disable CS0067 // events the game subscribes to that nothing here raises
@@ -128,6 +128,11 @@ namespace Prime31
 
 		public static void openReviewPageInPlayStore(bool openInBrowser) { reviewPagesOpened++; }
 		public static void inlineWebViewClose() { }
+
+		/// <summary>The images handed to the share sheet, which shows nothing.</summary>
+		public static readonly List<string> shared = new List<string>();
+
+		public static void shareImageWithNativeShareIntent(string pathToImage, string chooserText) { shared.Add(pathToImage); }
 	}
 
 	public static class FlurryAnalytics

@@ -246,8 +246,24 @@ namespace UnityEngine
 		public static int height = 1920;
 	}
 
+	/// <summary>Nothing is drawn here, so a capture writes a blank placeholder image (a white pixel)
+	/// where a phone keeps it, and records where.</summary>
+	public static class ScreenCapture
+	{
+		public static readonly List<string> captured = new List<string>();
+
+		public static void CaptureScreenshot(string filename)
+		{
+			string file = Path.Combine(Application.persistentDataPath, filename);
+			File.WriteAllBytes(file, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAAAAAA6fptVAAAACklEQVR4nGP4DwABAQEAsTj2FAAAAABJRU5ErkJggg=="));
+			captured.Add(file);
+		}
+	}
+
 	public static class Application
 	{
+		/// <summary>The app's own folder: the one that holds the prefs file.</summary>
+		public static string persistentDataPath => Path.GetDirectoryName(Path.GetFullPath(PlayerPrefs.path));
 		public static readonly List<string> openedURLs = new List<string>();
 		public static bool quitRequested;
 		public static void OpenURL(string url) { openedURLs.Add(url); }

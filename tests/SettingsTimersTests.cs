@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -29,6 +30,17 @@ public class SettingsTimersTests : GameTest
 		Assert.Single(lines, "review page opened");
 		Assert.Equal(2, lines.Count(l => l.StartsWith("page opened: https://")));
 		Assert.True(game.rankingTransperntBox[5].gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void ShareCapturesTheScreenAndHandsThatFileToTheShareSheet()
+	{
+		StartPastTutorial();
+		List<string> lines = Run("RankingTabClick", "share");
+		string file = lines.Single(l => l.StartsWith("screen captured to ")).Substring("screen captured to ".Length);
+		Assert.True(File.Exists(file));
+		Assert.Contains("share sheet got " + file, lines);
+		File.Delete(file);
 	}
 
 	[Fact]
