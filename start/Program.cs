@@ -7,8 +7,8 @@ using Host;
 string prefs = args.Length > 0 ? args[0] : "game.prefs.json";
 Session session = new Session(prefs);
 Console.WriteLine("game started on " + prefs);
-foreach (string news in session.News())
-	Console.WriteLine("  " + news);
+foreach (string report in session.Report())
+	Console.WriteLine("  " + report);
 string line;
 while ((line = Console.ReadLine()) != null)
 {

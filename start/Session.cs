@@ -29,7 +29,8 @@ namespace Host
 			// As on a phone, the app has the focus once it has started.
 			Engine.SendToAll("OnApplicationFocus", true);
 			Engine.Frame(frameSeconds);
-			screen = scene.Snapshot();
+			// The first report shows what the start put on screen: each label with a text, each bar's fill.
+			screen = scene.Snapshot().ToDictionary(kv => kv.Key, kv => kv.Key.StartsWith("shown ") ? kv.Value : "");
 		}
 
 		public GameManager game => scene.game;
@@ -74,8 +75,7 @@ namespace Host
 					Frames(1);
 					break;
 			}
-			List<string> lines = Changes();
-			lines.AddRange(News());
+			List<string> lines = Report();
 			if (Application.quitRequested && !ended)
 			{
 				PlayerPrefs.Save();
@@ -112,6 +112,15 @@ namespace Host
 			ScreenCapture.captured.Select(file => "screen captured to " + file).ToList(),
 			EtceteraAndroid.shared.Select(file => "share sheet got " + file).ToList(),
 		};
+
+		/// <summary>What changed on screen, then what the game handed to the phone and the exceptions that
+		/// its code threw, since the last report.</summary>
+		public List<string> Report()
+		{
+			List<string> lines = Changes();
+			lines.AddRange(News());
+			return lines;
+		}
 
 		/// <summary>What the game handed to the phone, then the exceptions that its code threw, since the last report.</summary>
 		public List<string> News()
