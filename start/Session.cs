@@ -1,5 +1,5 @@
 // The host's command loop: each typed command does what a player or the device would, then one
-// frame runs, and what changed on screen is reported by field name.
+// frame runs, and what changed on screen is reported by field name, then what the game handed to the phone.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,6 +1,6 @@
 // Stand-in for the Prime31 plug-ins (store, AdMob, Chartboost, Etcetera notifications and sharing, Flurry).
 // Nothing reaches a network: the store answers unpaid, ad requests fail for want of a network and
-// say so through their events, notifications are only given an id.
+// say so through their events, notifications are only given an id, the share sheet only keeps the image.
 #pragma warning disable CS0067 // events the game subscribes to that nothing here raises
 using System;
 using System.Collections.Generic;
