@@ -47,8 +47,10 @@ namespace Host
 
 		public GameManager game;
 		/// <summary>Every scene field by its name (array items as name[i]); a field that two behaviours
-		/// declare goes by Type.name. For reporting what is on screen.</summary>
+		/// declare goes by Type.name. For reporting what is on screen, so prefabs are left out.</summary>
 		public readonly List<KeyValuePair<string, Object>> fields = new List<KeyValuePair<string, Object>>();
+		/// <summary>Whether each scene object is shown as the scene loads, before Awake and Start ("shown name").</summary>
+		public Dictionary<string, string> shownAsLoaded;
 		/// <summary>The copies with a label made while playing, numbered as they appear.</summary>
 		readonly Dictionary<GameObject, int> copies = new Dictionary<GameObject, int>();
 
@@ -100,6 +102,7 @@ namespace Host
 				label.AddComponent<destroythisobject>().perclick = label.AddComponent<UILabel>();
 				label.SetActive(true);
 				Engine.MakeAsset(label);
+				fields.RemoveAll(kv => kv.Value == label);
 			}
 			foreach (GameObject coin in new[] { game.coinFall, game.coinFallMars })
 			{
@@ -107,6 +110,7 @@ namespace Host
 				coin.AddComponent<WeedMoneyRotateAnimation>();
 				coin.SetActive(true);
 				Engine.MakeAsset(coin);
+				fields.RemoveAll(kv => kv.Value == coin);
 			}
 
 			// The scene's own effects.
@@ -119,6 +123,7 @@ namespace Host
 			new GameObject("weedPacketRise").AddComponent<WeedPacketAnimation>().transform.localPosition = new Vector3(0, 640, 0);
 			new GameObject("weedBox").AddComponent<WeedboxAnimation>().transform.localPosition = new Vector3(499, 0, 0);
 			new GameObject("magicWave").AddComponent<magicwaveClose>();
+			shownAsLoaded = Snapshot().Where(kv => kv.Key.StartsWith("shown ")).ToDictionary(kv => kv.Key, kv => kv.Value);
 		}
 
 		void Fill(Component owner, FieldInfo f, string name)

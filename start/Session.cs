@@ -29,8 +29,9 @@ namespace Host
 			// As on a phone, the app has the focus once it has started.
 			Engine.SendToAll("OnApplicationFocus", true);
 			Engine.Frame(frameSeconds);
-			// The first report shows what the start put on screen: each label with a text, each bar's fill.
-			screen = scene.Snapshot().ToDictionary(kv => kv.Key, kv => kv.Key.StartsWith("shown ") ? kv.Value : "");
+			// The first report shows what the start put on screen: each label with a text, each bar's fill,
+			// and each object that it showed or hid.
+			screen = scene.Snapshot().ToDictionary(kv => kv.Key, kv => scene.shownAsLoaded.GetValueOrDefault(kv.Key, ""));
 		}
 
 		public GameManager game => scene.game;

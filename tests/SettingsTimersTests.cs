@@ -70,7 +70,8 @@ public class SettingsTimersTests : GameTest
 		Assert.False(game.specialDealPopup.activeSelf);
 		Run("quit");
 		Start();
-		Assert.True(game.specialDealPopup.activeSelf);
+		Assert.Contains("shown  specialDealPopup", session.Report());
+		Assert.Empty(Run("tap"));
 		Run("specialDealPopupClose");
 		Assert.True(game.specialDealObject.activeSelf);
 		CountDownTimerRoom2 timer = Live<CountDownTimerRoom2>();
