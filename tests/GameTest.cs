@@ -41,10 +41,16 @@ public abstract class GameTest : IDisposable
 	/// <summary>From Earth past the tutorial: the three level-28 unlocks, the alien ship, then Mars.</summary>
 	protected void GoToMars()
 	{
-		foreach (string unlock in new[] { "UnlockreputationLevel28", "UnlockterritoriesLevel28", "UnlockoperationsLevel28" })
-			PlayerPrefs.SetString(unlock, "3");
+		UnlockLevel28();
 		Run("alienfirstpopupOkayClick", "marsClick", "wait 1.5");
 		Assert.True(game.marsObject.activeSelf);
+	}
+
+	/// <summary>The three level-28 unlocks that bring the alien ship.</summary>
+	protected static void UnlockLevel28()
+	{
+		foreach (string unlock in new[] { "UnlockreputationLevel28", "UnlockterritoriesLevel28", "UnlockoperationsLevel28" })
+			PlayerPrefs.SetString(unlock, "3");
 	}
 
 	protected static T Live<T>() where T : UnityEngine.Object => (T)UnityEngine.Object.FindObjectOfType(typeof(T));

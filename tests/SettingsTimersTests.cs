@@ -155,8 +155,7 @@ public class SettingsTimersTests : GameTest
 	public void AlienShipLeadsToMarsAndTapsAndIncomeFollowThePlanet()
 	{
 		StartPastTutorial();
-		foreach (string unlock in new[] { "UnlockreputationLevel28", "UnlockterritoriesLevel28", "UnlockoperationsLevel28" })
-			PlayerPrefs.SetString(unlock, "3");
+		UnlockLevel28();
 		Run("wait 0.1");
 		Assert.True(game.alienShip.activeSelf);
 		Assert.True(game.marspopUp.activeSelf);
