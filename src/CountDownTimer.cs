@@ -172,14 +172,15 @@ public class CountDownTimer : MonoBehaviour
 
     public void GoToMaximize()
     {
-        // Offline accrual is skipped until timeronlyonce is at least 1; sysString must by then
-        // hold a saved time, or the conversion throws.
-        if (PlayerPrefs.GetInt("timeronlyonce") >= 1)
+        // Offline accrual is skipped until timeronlyonce is at least 1 and sysString holds a
+        // saved time; each saved time is credited only once.
+        if (PlayerPrefs.GetInt("timeronlyonce") >= 1 && PlayerPrefs.HasKey("sysString"))
         {
 
             currentDate = System.DateTime.Now;
 
             long lastTime = Convert.ToInt64(PlayerPrefs.GetString("sysString"));
+            PlayerPrefs.DeleteKey("sysString");
             DateTime oldDate = DateTime.FromBinary(lastTime);
             TimeSpan diffdate = currentDate.Subtract(oldDate);
             // Truncated to whole minutes, so a 90-second absence credits one minute and a

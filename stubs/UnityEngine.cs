@@ -316,6 +316,8 @@ namespace UnityEngine
 		public static int GetInt(string key, int defaultValue) => prefs.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
 		public static void SetString(string key, string value) { prefs[key] = value; }
 		public static void SetInt(string key, int value) { prefs[key] = value; }
+		public static bool HasKey(string key) => prefs.ContainsKey(key);
+		public static void DeleteKey(string key) { prefs.Remove(key); }
 		public static void DeleteAll() { prefs.Clear(); }
 
 		public static void Save()

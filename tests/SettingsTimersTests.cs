@@ -132,6 +132,9 @@ public class SettingsTimersTests : GameTest
 		Start();
 		Assert.Equal("4", Pref("earnedvalue"));
 		Assert.InRange(Live<CountDownTimer3>().counterValue, 348, 350);
+		// the focus goes and comes back with no pause between: the time away is not credited again
+		Engine.SendToAll("OnApplicationFocus", true);
+		Assert.Equal("4", Pref("earnedvalue"));
 	}
 
 	[Fact]
