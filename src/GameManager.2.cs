@@ -183,9 +183,9 @@ public partial class GameManager : MonoBehaviour
 			
 			PlayerPrefs.SetString("operationsPrice0","400");
 			
-			PlayerPrefs.SetString("operationsPrice2","780");
+			PlayerPrefs.SetString("operationsPrice1","780");
 			
-			PlayerPrefs.SetString("operationsPrice1","1200");
+			PlayerPrefs.SetString("operationsPrice2","1200");
 			
 			PlayerPrefs.SetString("operationsPrice3","6500");
 			
@@ -481,9 +481,9 @@ public partial class GameManager : MonoBehaviour
 			
 			PlayerPrefs.SetString("operationsPriceBong0","400");
 			
-			PlayerPrefs.SetString("operationsPriceBong2","780");
+			PlayerPrefs.SetString("operationsPriceBong1","780");
 			
-			PlayerPrefs.SetString("operationsPriceBong1","1200");
+			PlayerPrefs.SetString("operationsPriceBong2","1200");
 			
 			PlayerPrefs.SetString("operationsPriceBong3","6500");
 			
@@ -953,9 +953,9 @@ public partial class GameManager : MonoBehaviour
 			
 			PlayerPrefs.SetString("marsoperationsPriceBong0","400");
 			
-			PlayerPrefs.SetString("marsoperationsPriceBong2","780");
+			PlayerPrefs.SetString("marsoperationsPriceBong1","780");
 			
-			PlayerPrefs.SetString("marsoperationsPriceBong1","1200");
+			PlayerPrefs.SetString("marsoperationsPriceBong2","1200");
 			
 			PlayerPrefs.SetString("marsoperationsPriceBong3","6500");
 			
@@ -1477,9 +1477,9 @@ public partial class GameManager : MonoBehaviour
 			
 			PlayerPrefs.SetString("marsoperationsPriceBong0","400");
 			
-			PlayerPrefs.SetString("marsoperationsPriceBong2","780");
+			PlayerPrefs.SetString("marsoperationsPriceBong1","780");
 			
-			PlayerPrefs.SetString("marsoperationsPriceBong1","1200");
+			PlayerPrefs.SetString("marsoperationsPriceBong2","1200");
 			
 			PlayerPrefs.SetString("marsoperationsPriceBong3","6500");
 			

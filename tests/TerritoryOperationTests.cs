@@ -41,6 +41,7 @@ public class TerritoryOperationTests : GameTest
 		PlayerPrefs.SetInt("operationsunlock", 1);
 		Run("OperationsClose", "OperationsClick");
 		Assert.True(game.farmScrollView.activeSelf);
+		Assert.Equal("780", game.OperationsPrice[1].text);
 		Run("CarTrunkBlueberryHazeClick");
 		Assert.Equal("$ 600", game.gameScoreLabel.text);
 		Assert.Equal("1", game.OperationsLevel[0].text);
