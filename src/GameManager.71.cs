@@ -143,10 +143,8 @@ public partial class GameManager : MonoBehaviour
         ////==========OPERATION PRICE & BENIFIT ===========
 
         PlayerPrefs.SetString("operationsPrice0", "400");
-        // Each key is written exactly once, so the order of these statements has no effect on the
-        // stored values.
-        PlayerPrefs.SetString("operationsPrice2", "780");
-        PlayerPrefs.SetString("operationsPrice1", "1200");
+        PlayerPrefs.SetString("operationsPrice1", "780");
+        PlayerPrefs.SetString("operationsPrice2", "1200");
         PlayerPrefs.SetString("operationsPrice3", "6500");
         PlayerPrefs.SetString("operationsPrice4", "13200");
         PlayerPrefs.SetString("operationsPrice5", "50000");

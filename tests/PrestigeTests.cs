@@ -74,6 +74,7 @@ public class PrestigeTests : GameTest
 		PlayerPrefs.SetInt("DrugBaronClick", 1);
 		Run("ResetYesClick");
 		Assert.Equal(0, PlayerPrefs.GetInt("DrugBaronClick"));
+		Assert.Equal("780", Pref("operationsPrice1"));
 		Assert.Equal("$ 0", game.gameScoreLabel.text);
 		Assert.Equal(1, PlayerPrefs.GetInt("totalbongs"));
 		Assert.Equal("1", game.BongsEarnedLabel.text);
