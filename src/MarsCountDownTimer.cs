@@ -165,11 +165,12 @@ public class MarsCountDownTimer : MonoBehaviour {
 	}
 
 	public void GoToMaximize() {
-		// Offline gain applies only once "timeronlyonce" is 1 or more, and "marssysString" must
-		// then hold a saved time.
-		if (PlayerPrefs.GetInt("timeronlyonce")>=1) {
+		// Offline gain applies only once "timeronlyonce" is 1 or more and "marssysString" holds a
+		// saved time; each saved time is credited only once.
+		if (PlayerPrefs.GetInt("timeronlyonce")>=1 && PlayerPrefs.HasKey("marssysString")) {
 			currentDate = DateTime.Now;
 			var someDate = Convert.ToInt64 (PlayerPrefs.GetString ("marssysString"));
+			PlayerPrefs.DeleteKey ("marssysString");
 			DateTime sysDate = DateTime.FromBinary (someDate);
 			TimeSpan timeDifference = currentDate.Subtract (sysDate);
 			// This counts whole minutes away, truncated: 150 seconds gives 2.
