@@ -640,7 +640,7 @@ public partial class GameManager : MonoBehaviour {
 		if(PlayerPrefs.GetInt("tutorialHand") == 1 && PlayerPrefs.GetInt("didtutorialfinish") == 0)
 		{
 			PlayerPrefs.DeleteAll();
-			//the user hit the tutorial Btn and the next time he played the game he didnt done the tutorial so I reset the game if he close the application at this step(bug-16241)
+			//the user hit the tutorial Btn and the next time he played the game he didnt done the tutorial so I reset the game if he close the application at this step
 		}
 		
 		//to store user first time played the game date in PlayerPrefs this values will not delete in RESET method
@@ -686,7 +686,7 @@ public partial class GameManager : MonoBehaviour {
 		//trigger double check
 		if ( PlayerPrefs.GetInt("cheatdeathCheck") == 0)
 		{
-			//it first check the first restart player pref before the 'RESET' menu, but after the 'RESET' menu, it wont show popup (33591)
+			//it first check the first restart player pref before the 'RESET' menu, but after the 'RESET' menu, it wont show popup
 			if( PlayerPrefs.GetInt("restart1Click") == 1 || PlayerPrefs.GetInt("restart2Click") == 1 ||
 			   PlayerPrefs.GetInt("restart3Click") == 1 || PlayerPrefs.GetInt("restart4Click") == 1 || PlayerPrefs.GetInt("restart5Click") == 1 ||
 			   PlayerPrefs.GetInt("restart6Click") == 1 || PlayerPrefs.GetInt("restart7Click") == 1 || PlayerPrefs.GetInt("restart8Click") == 1 ||
