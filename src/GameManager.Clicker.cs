@@ -391,7 +391,7 @@ public partial class GameManager : MonoBehaviour
 		myObject3.transform.localScale = new UnityEngine.Vector3 (1f, 1f, 1f);
 		// The int overload gives x from -265 to 264. The coin starts at a local height of 610
 		// under myobjectpos1.
-		myObject3.transform.localPosition = new UnityEngine.Vector3 ((float)UnityEngine.Random.Range(-265, 265), 610, 0f);           
+		myObject3.transform.localPosition = new UnityEngine.Vector3 (UnityEngine.Random.Range(-265, 265), 610, 0f);           
 		// Clearing the flag allows the next coin-fall to be started.
 		moneybool = false;
 	}
@@ -405,7 +405,7 @@ public partial class GameManager : MonoBehaviour
 		GameObject myObject3 = (GameObject)UnityEngine.Object.Instantiate(coinFallMars, transform.position, UnityEngine.Quaternion.identity);
 		myObject3.transform.parent = marsmyobjectpos1.transform;
 		myObject3.transform.localScale = new UnityEngine.Vector3 (1f, 1f, 1f);
-		myObject3.transform.localPosition = new UnityEngine.Vector3 ((float)UnityEngine.Random.Range(-265, 265), 610, 0f);           
+		myObject3.transform.localPosition = new UnityEngine.Vector3 (UnityEngine.Random.Range(-265, 265), 610, 0f);           
 		marsmoneybool = false;
 	}
 
@@ -445,7 +445,7 @@ public partial class GameManager : MonoBehaviour
 		tapautoclickertimer++;
 		// Each tick turns the hand 6 degrees clockwise, because negative z is clockwise. After 60
 		// ticks the hand is at -360, a full turn. Example: tick 15 gives -90.
-		clockmovement.transform.localEulerAngles = new UnityEngine.Vector3 (0f, 0f, (float) tapautoclickertimer * -6); 
+		clockmovement.transform.localEulerAngles = new UnityEngine.Vector3 (0f, 0f, tapautoclickertimer * -6); 
 		// After 60 ticks the run ends. Example: one tick per second gives a one-minute run.
 		if (tapautoclickertimer>=60) {
 			PlayerPrefs.SetInt ("autoclicker", 0);

@@ -32,7 +32,7 @@ public partial class GameManager : MonoBehaviour
             // At sub-levels below the last, nothing here caps the scale at 375, so progress beyond
             // the divisor stretches the bar past full width.
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel2") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel2") == 1)
         {
@@ -47,7 +47,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("70000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel3") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel3") == 1)
         {
@@ -59,7 +59,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("560000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel4") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel4") == 1)
         {
@@ -71,7 +71,7 @@ public partial class GameManager : MonoBehaviour
                      multipliedValue, BigInteger.Parse("4480000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel5") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel5") == 1)
         {
@@ -83,7 +83,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("35840000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel6") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel6") == 1)
         {
@@ -95,7 +95,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("286720000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel7") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel7") == 1)
         {
@@ -107,7 +107,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("2293760000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel8") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel8") == 1)
         {
@@ -119,7 +119,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("18350080000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel9") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel9") == 1)
         {
@@ -131,7 +131,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("146800640000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel10") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel10") == 1)
         {
@@ -143,7 +143,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("1174405120000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel11") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel11") == 1)
         {
@@ -155,7 +155,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("9395240960000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel12") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel12") == 1)
         {
@@ -167,7 +167,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("75161927680000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel13") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel13") == 1)
         {
@@ -179,7 +179,7 @@ public partial class GameManager : MonoBehaviour
                      multipliedValue, BigInteger.Parse("601295421440000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel14") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel14") == 1)
         {
@@ -191,7 +191,7 @@ public partial class GameManager : MonoBehaviour
                      multipliedValue, BigInteger.Parse("4810363371520000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel15") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel15") == 1)
         {
@@ -203,7 +203,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("38482906972160000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel16") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel16") == 1)
         {
@@ -215,7 +215,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("307863255777280000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel17") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel17") == 1)
         {
@@ -227,7 +227,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("2462906046218240000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel18") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel18") == 1)
         {
@@ -239,7 +239,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("19703248369745920000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel19") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel19") == 1)
         {
@@ -251,7 +251,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("157625986957967360000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel20") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel20") == 1)
         {
@@ -263,7 +263,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("1261007895663738880000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel21") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel21") == 1)
         {
@@ -275,7 +275,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("10088063165309911040000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel22") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel22") == 1)
         {
@@ -287,7 +287,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("80704505322479288320000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel23") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel23") == 1)
         {
@@ -301,7 +301,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("92233720368547758070000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel24") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel24") == 1)
         {
@@ -313,7 +313,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("737869762948382064560000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel25") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel25") == 1)
         {
@@ -325,7 +325,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("5902958103587056516480000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel26") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel26") == 1)
         {
@@ -337,7 +337,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("47223664828696452131840000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel27") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel27") == 1)
         {
@@ -349,7 +349,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("377789318629571617064720000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel28") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel28") == 1)
         {
@@ -361,7 +361,7 @@ public partial class GameManager : MonoBehaviour
                       multipliedValue, BigInteger.Parse("3022314549036572936437760000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel29") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel29") == 1)
         {
@@ -373,7 +373,7 @@ public partial class GameManager : MonoBehaviour
                      multipliedValue, BigInteger.Parse("24178516392292583491502080000"));
 
             marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                ((float)int.Parse(DividedValue.ToString())), 1, 1);
+                int.Parse(DividedValue.ToString()), 1, 1);
         }
         else if (PlayerPrefs.GetInt("marsmaincurrentlevel30") == 1 && PlayerPrefs.GetInt("marsmainonlyonelevel30") == 1)
         {
@@ -414,7 +414,7 @@ public partial class GameManager : MonoBehaviour
                 // Below the threshold the quotient is 0 through 374, so it always fits in int and
                 // the bar is never over-full in this branch.
                 marslevelIndicator.transform.localScale = new UnityEngine.Vector3(
-                        ((float)int.Parse(DividedValue1.ToString())), 1, 1);
+                        int.Parse(DividedValue1.ToString()), 1, 1);
             }
         }
     }

@@ -34,7 +34,7 @@ public partial class GameManager : MonoBehaviour{
 					reputationLevel [14].text = PlayerPrefs.GetString ("reputationLevel14");
 
 					// The first purchase doubles the price, for example 1000 becomes 2000.
-					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice14")) * (BigInteger)2;
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice14")) * 2;
 					PlayerPrefs.SetString ("reputationPrice14", nextPrice.ToString ());
 					reputationPrice [14].text = Calculations (PlayerPrefs.GetString ("reputationPrice14"));
 
@@ -292,7 +292,7 @@ public partial class GameManager : MonoBehaviour{
 					reputationLevel [15].text = PlayerPrefs.GetString ("reputationLevel15");
 
 					// The price doubles, for example 4000 becomes 8000.
-					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice15")) * (BigInteger)2;
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice15")) * 2;
 					PlayerPrefs.SetString ("reputationPrice15", nextPrice.ToString ());
 					reputationPrice [15].text = Calculations (PlayerPrefs.GetString ("reputationPrice15"));
 

@@ -30,7 +30,7 @@ public partial class GameManager : MonoBehaviour
                 reputationLevel[0].text = PlayerPrefs.GetString("reputationLevel0");
                 // After the first Student purchase the price doubles. For example, 100 becomes
                 // 200, and that is the cost of the final Student purchase.
-                BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0")) * (BigInteger)2;
+                BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0")) * 2;
                 PlayerPrefs.SetString("reputationPrice0", calbi.ToString());
                 reputationPrice[0].text = Calculations(PlayerPrefs.GetString("reputationPrice0"));
                 PlayerPrefs.SetString("reputationBenifit0", "5");
@@ -305,7 +305,7 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[1].text = PlayerPrefs.GetString("reputationLevel1");
                     // After the first Junkie purchase the price doubles. For example, 400 becomes
                     // 800.
-                    BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1")) * (BigInteger)2;
+                    BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1")) * 2;
                     PlayerPrefs.SetString("reputationPrice1", calbi.ToString());
                     reputationPrice[1].text = Calculations(PlayerPrefs.GetString("reputationPrice1"));
                     PlayerPrefs.SetString("reputationBenifit1", "20");
