@@ -465,16 +465,16 @@ public partial class GameManager : MonoBehaviour {
                 // The discount percentage is read after the increment above, so the new level's
                 // percentage applies on this same click. Integer division truncates the discount:
                 // 5% of 39 is 195/100 = 1.
-                BigInteger myvalue11 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)),BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue4").ToString()));
-                BigInteger myvalue12 = BigInteger.Divide(myvalue11, BigInteger.Parse("100"));
-                BigInteger mymydivvalue1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)) - myvalue12;
+                BigInteger scaledDiscount = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)),BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue4").ToString()));
+                BigInteger discount = BigInteger.Divide(scaledDiscount, BigInteger.Parse("100"));
+                BigInteger discountedBase = BigInteger.Parse(PlayerPrefs.GetString("territoriesPriceBong" + i)) - discount;
                 // Each territory price is rebuilt from its saved base "territoriesPriceBong" + i,
                 // not from the current price, so discounts never compound. The base is cut by the
                 // current total percentage and then doubled once per owned level: base 1000 at 10%
                 // off and level 3 gives (1000 - 100) * 2^3 = 7200. int.Parse of the level throws
                 // if the saved level string is missing or does not fit in an int.
-                BigInteger tatalreputincrement1 = mymydivvalue1 * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("territoriesLevel" + i)));
-                PlayerPrefs.SetString("territoriesPrice" + i, tatalreputincrement1.ToString());
+                BigInteger discountedPrice = discountedBase * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("territoriesLevel" + i)));
+                PlayerPrefs.SetString("territoriesPrice" + i, discountedPrice.ToString());
                 territoriesPrice[i].text = Calculations(PlayerPrefs.GetString("territoriesPrice" + i));
             }
            

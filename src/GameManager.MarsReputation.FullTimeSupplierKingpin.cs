@@ -105,10 +105,10 @@ public partial class GameManager : MonoBehaviour
 					// multiply by 25, then divide by 10, which truncates. For example, 2000
 					// becomes 5000 and 3 becomes 7. Multiplying first keeps the fraction from
 					// being lost before the division.
-					BigInteger a1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice25")), BigInteger.Parse ("25"));
-					BigInteger amar = BigInteger.Divide (a1, BigInteger.Parse ("10"));
+					BigInteger scaledPrice = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice25")), BigInteger.Parse ("25"));
+					BigInteger newPrice = BigInteger.Divide (scaledPrice, BigInteger.Parse ("10"));
 
-					PlayerPrefs.SetString ("marsreputationPrice25", amar.ToString ());
+					PlayerPrefs.SetString ("marsreputationPrice25", newPrice.ToString ());
 					marsreputationPrice [25].text = Calculations (PlayerPrefs.GetString ("marsreputationPrice25"));
 
 					PlayerPrefs.SetString ("marsreputationBenifit25", "60MBB");
@@ -212,8 +212,8 @@ public partial class GameManager : MonoBehaviour
 					// The stored price for slot 26 is parsed and written back unchanged. It must
 					// already hold a valid integer string. The label shows it in the form
 					// Calculations produces.
-					BigInteger amar = BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice26"));
-					PlayerPrefs.SetString ("marsreputationPrice26", amar.ToString ());
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice26"));
+					PlayerPrefs.SetString ("marsreputationPrice26", nextPrice.ToString ());
 					marsreputationPrice [26].text = Calculations (PlayerPrefs.GetString ("marsreputationPrice26"));
 
 					PlayerPrefs.SetString ("marsreputationBenifit26", "120MBB");
@@ -341,10 +341,10 @@ public partial class GameManager : MonoBehaviour
 					marsreputationLevel [26].text = PlayerPrefs.GetString ("marsreputationLevel26");
 
 					// Same times 2.5 step with truncation. For example, 1000 becomes 2500.
-					BigInteger a1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice26")), BigInteger.Parse ("25"));
-					BigInteger amar = BigInteger.Divide (a1, BigInteger.Parse ("10"));
+					BigInteger scaledPrice = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice26")), BigInteger.Parse ("25"));
+					BigInteger newPrice = BigInteger.Divide (scaledPrice, BigInteger.Parse ("10"));
 
-					PlayerPrefs.SetString ("marsreputationPrice26", amar.ToString ());
+					PlayerPrefs.SetString ("marsreputationPrice26", newPrice.ToString ());
 					marsreputationPrice [26].text = Calculations (PlayerPrefs.GetString ("marsreputationPrice26"));
 
 					PlayerPrefs.SetString ("marsreputationBenifit26", "600MBB");
@@ -443,8 +443,8 @@ public partial class GameManager : MonoBehaviour
 
 					// "marsreputationPrice27" must already hold an integer string, or this parse
 					// throws after slot 26 has been charged and marked complete.
-					BigInteger amar = BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice27"));
-					PlayerPrefs.SetString ("marsreputationPrice27", amar.ToString ());
+					BigInteger nextPrice = BigInteger.Parse (PlayerPrefs.GetString ("marsreputationPrice27"));
+					PlayerPrefs.SetString ("marsreputationPrice27", nextPrice.ToString ());
 					marsreputationPrice [27].text = Calculations (PlayerPrefs.GetString ("marsreputationPrice27"));
 
 

@@ -44,8 +44,8 @@ public partial class GameManager : MonoBehaviour {
                     // The first purchase doubles the stored price. The second purchase multiplies
                     // it by 2.5, so a starting price of 1000 goes to 2000 and then to 5000 before
                     // the upgrade completes.
-                    var givenamountBigInt0 = BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice3")) * 2;
-                    PlayerPrefs.SetString("marsreputationPrice3", givenamountBigInt0.ToString());
+                    var doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice3")) * 2;
+                    PlayerPrefs.SetString("marsreputationPrice3", doubledPrice.ToString());
                     // The label is read back from PlayerPrefs after the write, so the display
                     // always matches the saved price that the next click will charge.
                     marsreputationPrice[3].text = Calculations(PlayerPrefs.GetString("marsreputationPrice3"));
@@ -165,10 +165,10 @@ public partial class GameManager : MonoBehaviour {
                     // then divide by 10. BigInteger.Divide truncates toward zero, so a stored
                     // price of 1001 becomes 25025 / 10 = 2502, not 2502.5. Multiplying first keeps
                     // precision for prices that are multiples of 2 or 5.
-                    var misaras0 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice3")), BigInteger.Parse("25"));
-                    var givenamountBigInt0 = BigInteger.Divide(misaras0, BigInteger.Parse("10"));
+                    var scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice3")), BigInteger.Parse("25"));
+                    var newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
 
-                    PlayerPrefs.SetString("marsreputationPrice3", givenamountBigInt0.ToString());
+                    PlayerPrefs.SetString("marsreputationPrice3", newPrice.ToString());
                     marsreputationPrice[3].text = Calculations(PlayerPrefs.GetString("marsreputationPrice3"));
 
                     // The second level's benefit label is "6K". It still gets the bar percentage
@@ -461,8 +461,8 @@ public partial class GameManager : MonoBehaviour {
 
                     // The first runner purchase doubles the price, matching the intern upgrade's
                     // curve. A price of 4000 becomes 8000 here and 20000 after the next purchase.
-                    var givenamountBigInt0 = BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice4")) * 2;
-                    PlayerPrefs.SetString("marsreputationPrice4", givenamountBigInt0.ToString());
+                    var doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice4")) * 2;
+                    PlayerPrefs.SetString("marsreputationPrice4", doubledPrice.ToString());
                     marsreputationPrice[4].text = Calculations(PlayerPrefs.GetString("marsreputationPrice4"));
                     // The runner's first-level benefit label is "24K".
                     PlayerPrefs.SetString("marsreputationBenifit4", "24K");
@@ -556,10 +556,10 @@ public partial class GameManager : MonoBehaviour {
                     // The same 2.5x step as the intern upgrade: multiply by 25, then
                     // truncate-divide by 10. For example, a price of 4000 becomes 100000 / 10 =
                     // 10000. Any remainder from an odd-tenth product is dropped.
-                    var misaras0 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice4")), BigInteger.Parse("25"));
-                    var givenamountBigInt0 = BigInteger.Divide(misaras0, BigInteger.Parse("10"));
+                    var scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsreputationPrice4")), BigInteger.Parse("25"));
+                    var newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
 
-                    PlayerPrefs.SetString("marsreputationPrice4", givenamountBigInt0.ToString());
+                    PlayerPrefs.SetString("marsreputationPrice4", newPrice.ToString());
                     marsreputationPrice[4].text = Calculations(PlayerPrefs.GetString("marsreputationPrice4"));
 
                     // The runner's second-level benefit reads "60K", ten times the intern's "6K".

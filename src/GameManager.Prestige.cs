@@ -75,25 +75,25 @@ public partial class GameManager : MonoBehaviour {
 			// Walks all 29 operations; the stored strings and the OperationsPrice labels must hold
 			// at least this many entries or the loop fails partway.
 			for(int i=0; i<29; i++){
-				BigInteger Mix2;
-				BigInteger Mix3;
-				BigInteger Mix4;
+				BigInteger discount;
+				BigInteger discountedBase;
+				BigInteger discountedPrice;
 				// Discounted price for the current level: base price minus the upgrade percentage
 				// of it, doubled once per owned level. Example: base 1000 at 10% and level 3 gives
 				// (1000 - 100) * 8 = 7200.
-				BigInteger Mix1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong"+i)) , BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue6").ToString ()));
+				BigInteger scaledDiscount = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong"+i)) , BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue6").ToString ()));
 				// Integer division truncates the discount, so a base price below 100 at 5% gets no
 				// discount at all (99 * 5 / 100 = 4, but 19 * 5 / 100 = 0).
-				Mix2 = BigInteger.Divide (Mix1 , BigInteger.Parse("100"));
-				Mix3 = BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong"+i)) - Mix2;
+				discount = BigInteger.Divide (scaledDiscount , BigInteger.Parse("100"));
+				discountedBase = BigInteger.Parse(PlayerPrefs.GetString("operationsPriceBong"+i)) - discount;
 				// Each item level doubles the price, so the level must be read after it is stored
 				// as a string; a missing or non-numeric level makes int.Parse throw and stops the
 				// loop partway, leaving earlier items updated and later ones not.
-				Mix4= Mix3 * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("operationsLevel"+i)));
+				discountedPrice= discountedBase * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("operationsLevel"+i)));
 				// The discounted price overwrites the stored current price, while the base price
 				// key stays untouched, so every later purchase recomputes from the base rather
 				// than compounding the discount.
-				PlayerPrefs.SetString("operationsPrice"+i,Mix4.ToString());
+				PlayerPrefs.SetString("operationsPrice"+i,discountedPrice.ToString());
 
 				OperationsPrice[i].text=Calculations(PlayerPrefs.GetString("operationsPrice"+i));
 			}
@@ -296,17 +296,17 @@ public partial class GameManager : MonoBehaviour {
 			marsPrestigeBar[4].transform.localScale = new Vector3(35 * PlayerPrefs.GetInt("marsbongBarValue4"),1,1);
 
 			for(int i=0; i<29; i++){
-				BigInteger Mix2;
-				BigInteger Mix3;
-				BigInteger Mix4;
+				BigInteger discount;
+				BigInteger discountedBase;
+				BigInteger discountedPrice;
 				// Same formula as the home-world operations discount, applied to the second
 				// world's territories with the percentage from upgrade slot 4.
-				BigInteger Mix1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsterritoriesPriceBong"+i)) , BigInteger.Parse(PlayerPrefs.GetInt("marsbongPercentageValue4").ToString ()));
-				Mix2 = BigInteger.Divide (Mix1 , BigInteger.Parse("100"));
-				Mix3 = BigInteger.Parse(PlayerPrefs.GetString("marsterritoriesPriceBong"+i)) - Mix2;
+				BigInteger scaledDiscount = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsterritoriesPriceBong"+i)) , BigInteger.Parse(PlayerPrefs.GetInt("marsbongPercentageValue4").ToString ()));
+				discount = BigInteger.Divide (scaledDiscount , BigInteger.Parse("100"));
+				discountedBase = BigInteger.Parse(PlayerPrefs.GetString("marsterritoriesPriceBong"+i)) - discount;
 				// Example: base 500 at 15% and level 2 gives (500 - 75) * 4 = 1700.
-				Mix4= Mix3 * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("marsterritoriesLevel"+i)));
-				PlayerPrefs.SetString("marsterritoriesPrice"+i,Mix4.ToString());
+				discountedPrice= discountedBase * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("marsterritoriesLevel"+i)));
+				PlayerPrefs.SetString("marsterritoriesPrice"+i,discountedPrice.ToString());
 				
 				marsterritoriesPrice[i].text = Calculations(PlayerPrefs.GetString("marsterritoriesPrice"+i));
 			}
@@ -375,16 +375,16 @@ public partial class GameManager : MonoBehaviour {
 			marsPrestigeBar[6].transform.localScale = new Vector3(35 * PlayerPrefs.GetInt("marsbongBarValue6"),1,1);
 
 			for(int i=0; i<29; i++){
-				BigInteger Mix2;
-				BigInteger Mix3;
-				BigInteger Mix4;
+				BigInteger discount;
+				BigInteger discountedBase;
+				BigInteger discountedPrice;
 				// Same formula again for the second world's operations, using upgrade slot 6's
 				// percentage.
-				BigInteger Mix1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsoperationsPriceBong"+i)) , BigInteger.Parse(PlayerPrefs.GetInt("marsbongPercentageValue6").ToString ()));
-				Mix2 = BigInteger.Divide (Mix1 , BigInteger.Parse("100"));
-				Mix3 = BigInteger.Parse(PlayerPrefs.GetString("marsoperationsPriceBong"+i)) - Mix2;
-				Mix4= Mix3 * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("marsoperationsLevel"+i)));
-				PlayerPrefs.SetString("marsoperationsPrice"+i,Mix4.ToString());
+				BigInteger scaledDiscount = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("marsoperationsPriceBong"+i)) , BigInteger.Parse(PlayerPrefs.GetInt("marsbongPercentageValue6").ToString ()));
+				discount = BigInteger.Divide (scaledDiscount , BigInteger.Parse("100"));
+				discountedBase = BigInteger.Parse(PlayerPrefs.GetString("marsoperationsPriceBong"+i)) - discount;
+				discountedPrice= discountedBase * BigInteger.Pow(BigInteger.Parse("2"), int.Parse(PlayerPrefs.GetString("marsoperationsLevel"+i)));
+				PlayerPrefs.SetString("marsoperationsPrice"+i,discountedPrice.ToString());
 				
 				marsOperationsPrice[i].text = Calculations(PlayerPrefs.GetString("marsoperationsPrice"+i));
 			}

@@ -33,8 +33,8 @@ public partial class GameManager : MonoBehaviour{
 					
 					// The second price is double the first, e.g. 1000 becomes 2000. With the 2.5
 					// step after it, the three purchases cost P, 2P and 5P.
-					BigInteger ejjjj=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice12"))*2;
-					PlayerPrefs.SetString("reputationPrice12",ejjjj.ToString());
+					BigInteger doubledPrice=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice12"))*2;
+					PlayerPrefs.SetString("reputationPrice12",doubledPrice.ToString());
 					reputationPrice[12].text=Calculations(PlayerPrefs.GetString ("reputationPrice12"));
 					
 					PlayerPrefs.SetString("reputationBenifit12","2KB");
@@ -130,9 +130,9 @@ public partial class GameManager : MonoBehaviour{
 					// Raises the price by a factor of 2.5 in whole numbers. Multiplying by 25
 					// before dividing by 10 keeps the half until the end, and the division
 					// truncates: 2000 becomes 5000, and 1001 becomes 2502.
-					BigInteger towe=BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice12")),BigInteger.Parse("25"));
-					BigInteger klkl=BigInteger.Divide(towe,BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice12",klkl.ToString());
+					BigInteger scaledPrice=BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice12")),BigInteger.Parse("25"));
+					BigInteger newPrice=BigInteger.Divide(scaledPrice,BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice12",newPrice.ToString());
 					reputationPrice[12].text=Calculations(PlayerPrefs.GetString ("reputationPrice12"));
 					
 					PlayerPrefs.SetString("reputationBenifit12","5KB");
@@ -294,8 +294,8 @@ public partial class GameManager : MonoBehaviour{
 					// Reads the next tier's stored price and writes it back in BigInteger's own
 					// digit form. Parse throws a FormatException unless the key holds a whole
 					// number, so it must be set before this tier's last purchase.
-					BigInteger klk8=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice13"));
-					PlayerPrefs.SetString("reputationPrice13",klk8.ToString());
+					BigInteger nextPrice=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice13"));
+					PlayerPrefs.SetString("reputationPrice13",nextPrice.ToString());
 					reputationPrice[13].text=Calculations(PlayerPrefs.GetString ("reputationPrice13"));
 					
 					PlayerPrefs.SetString("reputationBenifit13","10KB");
@@ -384,8 +384,8 @@ public partial class GameManager : MonoBehaviour{
 					reputationLevel[13].text=PlayerPrefs.GetString ("reputationLevel13");
 					
 					// The price doubles on the first purchase, as in tier 12.
-					BigInteger ejjjj=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice13"))*2;
-					PlayerPrefs.SetString("reputationPrice13",ejjjj.ToString());
+					BigInteger doubledPrice=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice13"))*2;
+					PlayerPrefs.SetString("reputationPrice13",doubledPrice.ToString());
 					reputationPrice[13].text=Calculations(PlayerPrefs.GetString ("reputationPrice13"));
 					
 					PlayerPrefs.SetString("reputationBenifit13","20KB");
@@ -468,9 +468,9 @@ public partial class GameManager : MonoBehaviour{
 					
 					// Uses the same 2.5 factor with truncation as tier 12, e.g. 4000 becomes
 					// 10000.
-					BigInteger towe=BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice13")),BigInteger.Parse("25"));
-					BigInteger klkl=BigInteger.Divide(towe,BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice13",klkl.ToString());
+					BigInteger scaledPrice=BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice13")),BigInteger.Parse("25"));
+					BigInteger newPrice=BigInteger.Divide(scaledPrice,BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice13",newPrice.ToString());
 					reputationPrice[13].text=Calculations(PlayerPrefs.GetString ("reputationPrice13"));
 					
 					PlayerPrefs.SetString("reputationBenifit13","50KB");
@@ -626,8 +626,8 @@ public partial class GameManager : MonoBehaviour{
 					
 					// Rewrites tier 14's stored price in BigInteger's digit form. The key must
 					// already hold a whole number, or Parse throws here.
-					BigInteger klk8=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice14"));
-					PlayerPrefs.SetString("reputationPrice14",klk8.ToString());
+					BigInteger nextPrice=BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice14"));
+					PlayerPrefs.SetString("reputationPrice14",nextPrice.ToString());
 					reputationPrice[14].text=Calculations(PlayerPrefs.GetString ("reputationPrice14"));
 					
 					PlayerPrefs.SetString("reputationBenifit14","100KB");

@@ -37,9 +37,9 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[16].text = PlayerPrefs.GetString("reputationLevel16");
 
                     // The level-2 price is double the price just paid, e.g. 1000 becomes 2000.
-                    BigInteger numofreputaionprig16 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")) * 2;
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")) * 2;
 
-                    PlayerPrefs.SetString("reputationPrice16", numofreputaionprig16.ToString());
+                    PlayerPrefs.SetString("reputationPrice16", doubledPrice.ToString());
                     // The stored price stays as raw digits; only the label goes through
                     // Calculations for display.
                     reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
@@ -132,10 +132,10 @@ public partial class GameManager : MonoBehaviour
                     // The level-3 price is 2.5× the current one, computed as ×25 then integer ÷10
                     // so it stays exact in BigInteger; e.g. 2000 → 50000 / 10 = 5000. Any
                     // remainder is truncated.
-                    BigInteger production = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")), BigInteger.Parse("25"));
-                    BigInteger numofprig16 = BigInteger.Divide(production, BigInteger.Parse("10"));
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice16")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
 
-                    PlayerPrefs.SetString("reputationPrice16", numofprig16.ToString());
+                    PlayerPrefs.SetString("reputationPrice16", newPrice.ToString());
                     reputationPrice[16].text = Calculations(PlayerPrefs.GetString("reputationPrice16"));
 
                     PlayerPrefs.SetString("reputationBenifit16", "50MB");
@@ -277,9 +277,9 @@ public partial class GameManager : MonoBehaviour
                     // The tier 17 price is parsed and written back unchanged. This confirms the
                     // pref holds a number (Parse throws otherwise) before Calculations formats it
                     // for the label.
-                    BigInteger numofprig16 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
+                    BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17"));
 
-                    PlayerPrefs.SetString("reputationPrice17", numofprig16.ToString());
+                    PlayerPrefs.SetString("reputationPrice17", nextPrice.ToString());
                     reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 
                     // Tier 17 starts at level 0 with this benefit, shown with the same bonus rules
@@ -370,9 +370,9 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[17].text = PlayerPrefs.GetString("reputationLevel17");
 
                     // Doubles the price for level 2, e.g. 5000 → 10000.
-                    BigInteger numofreputaionprig16 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")) * 2;
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")) * 2;
 
-                    PlayerPrefs.SetString("reputationPrice17", numofreputaionprig16.ToString());
+                    PlayerPrefs.SetString("reputationPrice17", doubledPrice.ToString());
                     reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 
                     PlayerPrefs.SetString("reputationBenifit17", "200MB");
@@ -451,10 +451,10 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[17].text = PlayerPrefs.GetString("reputationLevel17");
 
                     // 2.5× by integer arithmetic, e.g. 10000 × 25 / 10 = 25000.
-                    BigInteger production = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")), BigInteger.Parse("25"));
-                    BigInteger numofprig16 = BigInteger.Divide(production, BigInteger.Parse("10"));
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice17")), BigInteger.Parse("25"));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
 
-                    PlayerPrefs.SetString("reputationPrice17", numofprig16.ToString());
+                    PlayerPrefs.SetString("reputationPrice17", newPrice.ToString());
                     reputationPrice[17].text = Calculations(PlayerPrefs.GetString("reputationPrice17"));
 
                     PlayerPrefs.SetString("reputationBenifit17", "500MB");

@@ -30,8 +30,8 @@ public partial class GameManager : MonoBehaviour
                 reputationLevel[0].text = PlayerPrefs.GetString("reputationLevel0");
                 // After the first Student purchase the price doubles. For example, 100 becomes
                 // 200, and that is the cost of the final Student purchase.
-                BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0")) * 2;
-                PlayerPrefs.SetString("reputationPrice0", calbi.ToString());
+                BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice0")) * 2;
+                PlayerPrefs.SetString("reputationPrice0", doubledPrice.ToString());
                 reputationPrice[0].text = Calculations(PlayerPrefs.GetString("reputationPrice0"));
                 PlayerPrefs.SetString("reputationBenifit0", "5");
                 // The bonus percentage shown depends only on bongBarValue0: 4 adds 20 %, 3 adds 15
@@ -208,8 +208,8 @@ public partial class GameManager : MonoBehaviour
                 // This parses the stored tier-1 price and writes it back unchanged. It makes the
                 // key hold a parsed number before the label is formatted, and it throws if the
                 // saved text is not an integer.
-                BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1"));
-                PlayerPrefs.SetString("reputationPrice1", calbi.ToString());
+                BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1"));
+                PlayerPrefs.SetString("reputationPrice1", nextPrice.ToString());
                 reputationPrice[1].text = Calculations(PlayerPrefs.GetString("reputationPrice1"));
                 // The tier-1 benefit shown before any Junkie purchase is 10. Later steps raise it
                 // to 20 and then 50.
@@ -305,8 +305,8 @@ public partial class GameManager : MonoBehaviour
                     reputationLevel[1].text = PlayerPrefs.GetString("reputationLevel1");
                     // After the first Junkie purchase the price doubles. For example, 400 becomes
                     // 800.
-                    BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1")) * 2;
-                    PlayerPrefs.SetString("reputationPrice1", calbi.ToString());
+                    BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1")) * 2;
+                    PlayerPrefs.SetString("reputationPrice1", doubledPrice.ToString());
                     reputationPrice[1].text = Calculations(PlayerPrefs.GetString("reputationPrice1"));
                     PlayerPrefs.SetString("reputationBenifit1", "20");
                     // The percentage again comes from bongBarValue0, as it does for every tier in
@@ -392,9 +392,9 @@ public partial class GameManager : MonoBehaviour
                     // The third Junkie price is the stored price times 25, divided by 10 with
                     // integer division, so it rises by 2.5 times and any fraction is dropped. For
                     // example, 200 becomes 5000 / 10 = 500, and 7 becomes 175 / 10 = 17.
-                    BigInteger calbi = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1")), (BigInteger.Parse("25")));
-                    BigInteger value = BigInteger.Divide(calbi, (BigInteger.Parse("10")));
-                    PlayerPrefs.SetString("reputationPrice1", value.ToString());
+                    BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice1")), (BigInteger.Parse("25")));
+                    BigInteger newPrice = BigInteger.Divide(scaledPrice, (BigInteger.Parse("10")));
+                    PlayerPrefs.SetString("reputationPrice1", newPrice.ToString());
                     reputationPrice[1].text = Calculations(PlayerPrefs.GetString("reputationPrice1"));
                     PlayerPrefs.SetString("reputationBenifit1", "50");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -549,8 +549,8 @@ public partial class GameManager : MonoBehaviour
                     // The unlock step for tier 2 parses the stored reputationPrice2 and writes it
                     // back unchanged. That price must already be saved as a number when Junkie is
                     // completed.
-                    BigInteger calbi = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2"));
-                    PlayerPrefs.SetString("reputationPrice2", calbi.ToString());
+                    BigInteger nextPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice2"));
+                    PlayerPrefs.SetString("reputationPrice2", nextPrice.ToString());
                     reputationPrice[2].text = Calculations(PlayerPrefs.GetString("reputationPrice2"));
                     // Tier 2 starts with a benefit of 100, which is shown with the current bonus
                     // percentage.
